@@ -1,0 +1,23 @@
+namespace kasetsu.Models
+{
+  /// <summary>
+  /// Holds I, Z, Fc, E and W like Dekki, but has no H column.
+  /// </summary>
+  public class Chain
+  {
+    public int ID { get; set; }
+
+    /// <summary>名称</summary>
+    public string? 名称 { get; set; }
+    /// <summary>Ｉ</summary>
+    public double? I { get; set; }
+    /// <summary>Ｚ</summary>
+    public double? Z { get; set; }
+    /// <summary>Ｆｃ</summary>
+    public double? Fc { get; set; }
+    /// <summary>Ｅ</summary>
+    public double? E { get; set; }
+    /// <summary>Ｗ</summary>
+    public double? W { get; set; }
+  }
+}
