@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using kasetsu.Models;
+using Microsoft.EntityFrameworkCore;
 
 namespace kasetsu.buzai
 {
@@ -580,17 +581,16 @@ namespace kasetsu.buzai
                             break;
                         case 1:
                             this.ashibaBindingSource.AddNew();
-                            ashibaBindingSource = null;
                             // The new part takes the scaffold ID from column 1 of the current row
                             // in the scaffold list. A DBNull there gives 0, so the part is linked
                             // to no listed scaffold.
                             int aId = this.aSHIBALISTDataGridView[1, this.aSHIBALISTDataGridView.CurrentCell.RowIndex].Value != DBNull.Value ? Convert.ToInt32(this.aSHIBALISTDataGridView[1, this.aSHIBALISTDataGridView.CurrentCell.RowIndex].Value) : 0;
                             foreach (Ashiba item in DB.DbAshiba)
                             {
-                                // The first item whose ID is still 0 receives the scaffold ID.
-                                // Real IDs are given only in Save_Data, so unsaved rows keep ID 0
-                                // until then.
-                                if (item.ID == 0)
+                                // The first item whose ID is still 0 and that has no scaffold ID
+                                // yet (the row just added) receives the scaffold ID. Real IDs are
+                                // given only in Save_Data, so unsaved rows keep ID 0 until then.
+                                if (item.ID == 0 && item.足場Id == null)
                                 {
                                     item.足場Id = aId;
                                     break;
@@ -734,7 +734,14 @@ namespace kasetsu.buzai
                 DialogResult result = ClsMes.QuestionYesNoNo(ActDGV()[1, ActDGV().CurrentCell.RowIndex].Value.ToString() + "を削除しますか?");
                 if (result == DialogResult.Yes)
                 {
-                    ActDGV().Rows.RemoveAt(ActDGV().CurrentCell.RowIndex);
+                    object row = ActDGV().Rows[ActDGV().CurrentCell.RowIndex].DataBoundItem;
+                    // A bound row leaves its collection through the binding source (under Mono,
+                    // Rows.RemoveAt leaves the bound collection as it was), and a row already
+                    // saved is deleted from the file at the next save, since Save_Data only adds
+                    // and updates the rows still in the collections.
+                    if (ActDGV().DataSource is BindingSource source) source.Remove(row);
+                    else ActDGV().Rows.RemoveAt(ActDGV().CurrentCell.RowIndex);
+                    if (DB.DbContext != null && DB.DbContext.Entry(row).State != EntityState.Detached) DB.DbContext.Remove(row);
                     // The delete button is turned off once the grid has no rows left.
                     if (ActDGV().RowCount == 0) this.tsBtnDelete.Enabled = false;
                 }
