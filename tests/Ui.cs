@@ -56,6 +56,17 @@ namespace kasetsu.Tests
 
         public static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
 
+        /// <summary>A control or value that a screen keeps in a field of its own or of a base class.</summary>
+        public static T Field<T>(object form, string name)
+        {
+            for (var type = form.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (field != null) return (T)field.GetValue(form)!;
+            }
+            throw new MissingFieldException(form.GetType().Name, name);
+        }
+
         public void Click(Control form, string toolButton)
         {
             Find<ToolStrip>(form, "toolStrip1").Items[toolButton].PerformClick();

@@ -41,9 +41,9 @@ public class Frm0807 : Frm08
 			RB = (n - 1) * P1 / 2;
 			QA = (0);
 			QB = (0);
-			MA = (-1 * ((Math.Pow(n, 2) - 1) / 12 * n) * (P1 * l));
-			MB = (-1 * ((Math.Pow(n, 2) - 1) / 12 * n) * (P1 * l));
-			MC = ((Math.Pow(n, 2) - 1) / 24 * n * (P1 * l));
+			MA = (-1 * ((Math.Pow(n, 2) - 1) / (12 * n)) * (P1 * l));
+			MB = (-1 * ((Math.Pow(n, 2) - 1) / (12 * n)) * (P1 * l));
+			MC = ((Math.Pow(n, 2) - 1) / (24 * n) * (P1 * l));
 			// This case computes no deflections or rotations. They are reset to 0 so that stale
 			// values do not show.
 			thetaA = (0);

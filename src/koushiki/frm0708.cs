@@ -40,7 +40,7 @@ public class Frm0708 : Frm07 {
             thetaB = 0;
             thietaX = 0;
             deltaC = 0;
-            deltaM = P1 * Math.Pow(l, 4) / (3278 * E * I);
+            deltaM = P1 * Math.Pow(l, 4) / (328 * E * I);
             x1 = (int) (0.402 * l);
             deltaX = P1 / (240 * E * I) * (11 * l * Math.Pow(x, 3) - 3 * Math.Pow(l, 3) * x - 10 * Math.Pow(x, 4) + 2 * (Math.Pow(x , 5)) / l);
             SetViewCalcedData();

@@ -38,7 +38,7 @@ public class Frm0710 : Frm07 {
                 MX = 0;
             }
             MD = 0;
-            thetaA = RA * Math.Pow(l, 2) / (2 * E * I) - P1 * b / (24 * E * I) * (3 * Math.Pow(b, 2) + 8 * b * c + b * Math.Pow(c, 2));
+            thetaA = RA * Math.Pow(l, 2) / (2 * E * I) - P1 * b / (24 * E * I) * (3 * Math.Pow(b, 2) + 8 * b * c + 6 * Math.Pow(c, 2));
             thetaB = 0;
             thietaX = 0;
             deltaC = 0;
@@ -47,13 +47,13 @@ public class Frm0710 : Frm07 {
             // Samples in unit steps from a, stopping before a + b. The maximum's location is no
             // finer than one step. x1 changes only when some value exceeds 0.
             for (var i = a; i < a + b; i++) {
-                buff = P1 * b / (120 * E * I) * (5 * (3 * Math.Pow(b, 2) + 8 * b * c + b * Math.Pow(c, 2)) * i - 5 * Math.Pow(i - a, 4) / 6 + Math.Pow(i - a, 5) / Math.Pow(b, 2)) + RA / (6 * E * I) * (Math.Pow(i, 3) - 3 * Math.Pow(b, 2) * i);
+                buff = P1 * b / (120 * E * I) * (5 * (3 * Math.Pow(b, 2) + 8 * b * c + 6 * Math.Pow(c, 2)) * i - 5 * Math.Pow(i - a, 4) / 6 + Math.Pow(i - a, 5) / Math.Pow(b, 2)) + RA / (6 * E * I) * (Math.Pow(i, 3) - 3 * Math.Pow(b, 2) * i);
                 if (deltaM < buff) {
                     deltaM = buff;
                     x1 = i;
                 }
             }
-            deltaX = P1 * b / (120 * E * I) * (5 * (3 * Math.Pow(b, 2) + 8 * b * c + b * Math.Pow(c, 2)) * x - 5 * Math.Pow(x - a , 4) / 6 + Math.Pow(x - a , 5) / Math.Pow(b , 2)) + RA / (6 * E * I) * (Math.Pow(x, 3) - 3 * Math.Pow(b, 2) * x);
+            deltaX = P1 * b / (120 * E * I) * (5 * (3 * Math.Pow(b, 2) + 8 * b * c + 6 * Math.Pow(c, 2)) * x - 5 * Math.Pow(x - a , 4) / 6 + Math.Pow(x - a , 5) / Math.Pow(b , 2)) + RA / (6 * E * I) * (Math.Pow(x, 3) - 3 * Math.Pow(b, 2) * x);
             SetViewCalcedData();
             btnOutput.Enabled = true;
         }

@@ -1,0 +1,62 @@
+namespace kasetsu.koushiki
+{
+    using System;
+
+    /// <summary>
+    /// Beam fixed at both ends (forms 0804 to 0811): the captions and the result display.
+    /// </summary>
+    public class Frm08 : FrmBase
+    {
+        private System.ComponentModel.IContainer? components = null;
+
+        public Frm08()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Forces and moments are shown rounded to whole numbers, deflection and rotation to two
+        /// decimals, as in Frm03.
+        /// </summary>
+        internal void SetViewCalcedData()
+        {
+            lblA1.Text = Convert.ToDouble(RA).ToString("N0");
+            lblA2.Text = Convert.ToDouble(RB).ToString("N0");
+            lblA3.Text = Convert.ToDouble(MA).ToString("N0");
+            lblA4.Text = Convert.ToDouble(MB).ToString("N0");
+            lblA5.Text = Convert.ToDouble(MC).ToString("N0");
+            lblA6.Text = Convert.ToDouble(MX).ToString("N0");
+            lblA7.Text = Convert.ToDouble(MM).ToString("N0");
+            lblA8.Text = Convert.ToDouble(deltaC).ToString("N2");
+            lblA9.Text = Convert.ToDouble(deltaM).ToString("N2");
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            SuspendLayout();
+            this.lblT1.Text = "ＲA [N]";
+            this.lblT2.Text = "ＲB [N]";
+            this.lblT3.Text = "ＭA [N・cm]";
+            this.lblT4.Text = "ＭB [N・cm]";
+            this.lblT5.Text = "ＭC [N・cm]";
+            this.lblT7.Text = "Ｍmax [N・cm]";
+            this.lblT8.Text = "δc [cm]";
+            this.lblT9.Text = "δmax [cm]";
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(670, 554);
+            this.Name = "Frm08";
+            this.Text = "両端固定梁の計算";
+            this.ResumeLayout(false);
+        }
+    }
+}
