@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using kasetsu.buzai;
+using kasetsu.koudai;
 using kasetsu.koushiki;
 
 namespace kasetsu
@@ -14,6 +15,7 @@ namespace kasetsu
         {
             var menu = new MenuStrip();
             menu.Items.Add(Item("部材", () => new FrmBuzai()));
+            menu.Items.Add(Item("構台", () => new FrmYoujuukou()));
             menu.Items.Add(new ToolStripMenuItem("公式", null,
                 new ToolStripMenuItem("片持ち梁", null,
                     Item("0301", () => new Frm0301()), Item("0302", () => new Frm0302()), Item("0303", () => new Frm0303())),

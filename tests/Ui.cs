@@ -19,6 +19,8 @@ namespace kasetsu.Tests
         public readonly List<string> Messages = new();
         /// <summary>The button pressed on the next message boxes (one with a single button gets that one).</summary>
         public DialogResult Answer = DialogResult.Yes;
+        /// <summary>Fills and closes the next modal dialog of the program's own (not a message box).</summary>
+        public Action<Form>? Dialog;
         public readonly FrmMain Main;
         private readonly string oldDir = Environment.CurrentDirectory;
         private readonly Timer timer = new() { Interval = 20 };
@@ -97,6 +99,12 @@ namespace kasetsu.Tests
 
         private void AnswerMessageBoxes()
         {
+            foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name != "MessageBoxForm").ToList())
+            {
+                var fill = Dialog;
+                Dialog = null;
+                fill?.Invoke(dialog);
+            }
             foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
             {
                 // The message is one of the box's own text fields.

@@ -57,7 +57,7 @@ namespace kasetsu.C_CommonModule
                 }
                 writer.WriteLine(@"\begin{document}");
                 writer.WriteLine(@"\section*{" + Plain(title) + (example ? "（例題）" : "") + "}");
-                writer.WriteLine(@"\begin{longtable}{|l|r|}\hline");
+                writer.WriteLine(@"\begin{longtable}{|p{0.4\textwidth}|p{0.5\textwidth}|}\hline");
                 foreach (var item in OutData)
                 {
                     writer.WriteLine(Plain(item.Comment) + " & " + Plain(item.Text) + @" \\ \hline");

@@ -58,7 +58,7 @@ public partial class FrmYoujuukou : Form
         m_Calc[0].SlendernessRatio = Math.Round(m_Calc[3].Height / m_Consider[0].ii, 1);
         m_Calc[0].SlendernessRatioMax = Math.Round(Math.Sqrt(Math.PI * Math.PI * m_Consider[0].E / (0.6 * m_Consider[0].F)), 1);
         nyu[0] = Math.Round(1.5 + 0.0 * Math.Pow(m_Calc[0].SlendernessRatio / m_Calc[0].SlendernessRatioMax, 2.0), 1);
-        m_Calc[0].Ft[0] = Math.Round(m_Consider[0].F * 1.5, 2);
+        m_Calc[0].Ft[0] = Math.Round(m_Consider[0].F / 1.5, 2);
         m_Calc[0].Fs[1] = Math.Round(m_Consider[0].F / Math.Sqrt(3.0), 2);
         m_Calc[0].Fs[0] = Math.Round(m_Calc[0].Fs[1] / 1.5, 2);
         m_Calc[0].Fb[1] = Math.Round((1.0 - 0.4 * Math.Pow(m_Calc[0].SlendernessRatio / m_Calc[0].SlendernessRatioMax, 2.0)) * (m_Consider[0].F / 1.5), 2);
@@ -388,7 +388,7 @@ public partial class FrmYoujuukou : Form
         }
         if (b == 0)
         {
-            m_Result = "構台のの安全性が確認された。";
+            m_Result = "構台の安全性が確認された。";
         }
         else
         {

@@ -33,15 +33,16 @@ public partial class FrmYoujuukou : Form
             var cnt = dataGridView1.RowCount;
             //項目名の追加
             var strData = new string[cnt];
-            // Grid row index k holds the layer whose bottom is k+1 m, so a height is truncated to
-            // whole metres and reduced by one. For example, 3.7 truncates to 3 and lands on index
-            // 2, the row labelled "2～3". The height must be at least 1 and at most the row count,
-            // or this index is out of range and the export throws.
-            strData[(int)m_Calc[1].Height - 1] = "仮想支点" + m_Calc[1].Height.ToString("N2", NumberFormatInfo.InvariantInfo) + "m";
+            // Grid row index k holds the layer whose bottom is k+1 m, so a depth (the virtual
+            // support lb, the pile length) is truncated to whole metres and reduced by one. For
+            // example, 3.7 truncates to 3 and lands on index 2, the row labelled "2～3". The depth
+            // must be at least 1 and at most the row count, or this index is out of range and the
+            // export throws.
+            strData[(int)m_Calc[1].Length - 1] = "仮想支点" + m_Calc[1].Length.ToString("N2", NumberFormatInfo.InvariantInfo) + "m";
             // If the pile tip falls on the same row as the virtual support, this assignment
             // overwrites the label set above. Rows that get no label stay null, and concatenating
             // null gives an empty last cell.
-            strData[(int)m_Calc[2].Height - 1] = "杭先端位置" + m_Calc[2].Height.ToString("N0", NumberFormatInfo.InvariantInfo) + "m";
+            strData[(int)m_Calc[2].Length - 1] = "杭先端位置" + m_Calc[2].Length.ToString("N0", NumberFormatInfo.InvariantInfo) + "m";
             for (var i = 0; i < cnt; i++)
             {
                 // Column 0 holds the layer's bottom depth in whole metres, and each row spans one
@@ -75,7 +76,7 @@ public partial class FrmYoujuukou : Form
         ClsOut.Add_List("HC", m_Calc[2].Height, "N2", "支柱の最下段スパン");
         ClsOut.Add_List("HB", m_Calc[1].Height, "N2", "構台高さ");
         ClsOut.Add_List("KUILE", m_Calc[2].Length, "N0", "杭の先端までの長さ");
-        ClsOut.Add_List("LB", m_Calc[1].Height, "N2", "仮想支点距離");
+        ClsOut.Add_List("LB", m_Calc[1].Length, "N2", "仮想支点距離");
         ClsOut.Add_List("SITUN", m_Consider[0].Name, "", "支柱の名前");
         ClsOut.Add_List("SUIHN", m_Consider[3].Name, "", "水平材の名前");
         ClsOut.Add_List("SUJIN", m_Consider[4].Name, "", "筋違の名前");
