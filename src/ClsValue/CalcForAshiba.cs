@@ -13,9 +13,15 @@ namespace kasetsu.ClsValue
         public double A_Web;
         public double SlendernessRatio;
         public double SlendernessRatioMax;
+        public double sigma_Max;
         public double sigma_Compression;
         public double sigma_Deflection;
         public double Tau;
+        public double TauPerF;
+        public double delta;
+        public double[] P;
+        public double[] M;
+        public double[] Q;
         public double[] varForJudge;
         public double[] Fb;
         public double[] Fc;

@@ -13,7 +13,11 @@ namespace kasetsu.ClsValue
         public double A;
         public double ii;
         public double Z;
+        public double Iy;
         public double E;
         public double F;
+        public double Fc;
+        public double W;
+        public double Num;
     }
 }

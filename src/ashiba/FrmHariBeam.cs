@@ -316,7 +316,7 @@ namespace kasetsu.ashiba
                 this.m_Calc[1].delta = this.m_Calc[1].P[0] / (6.0 * (double)this.m_Consider[1].E * this.m_Consider[1].Iy) * (2.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 2.0) * (this.m_LBeam_AshibaDimension[2] + this.m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1], 3.0) + 3.0 * Math.Pow(this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1], 2.0) * this.m_LBeam_AshibaDimension[2]);
                 // These labels and the .tex name must match the load count of this branch, because
                 // they describe the formula used above.
-                this.m_TEXFileForPicture[2] = "P(a+b)";
+                this.m_TEXFileForPicture[2] = "P(2a+b)";
                 this.m_TEXFileForPicture[3] = "2P";
                 this.m_TEXFileForPicture[4] = "haribeam_d2.tex";
             }

@@ -295,7 +295,7 @@ namespace kasetsu.ashiba
                     m_Calc[1].delta = (m_Calc[1].P[0] / (6* m_Consider[1].E * m_Consider[1].Iy)) * (2 * Math.Pow(m_LBeam_AshibaDimension[0], 3) + 3 * Math.Pow(m_LBeam_AshibaDimension[0], 2) * (m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1])
 							               + 2 * Math.Pow((m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]), 3) + 3 * Math.Pow((m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]), 2) * m_LBeam_AshibaDimension[2]);
 
-                    m_TEXFileForPicture[2] = "P(a+b)";
+                    m_TEXFileForPicture[2] = "P(2a+b)";
                     m_TEXFileForPicture[3] = "2P";
                     m_TEXFileForPicture[4] = "haribeam_d2.tex";
                 }else if(m_Consider[0].Num == 3) {

@@ -10,6 +10,17 @@ public partial class FrmHariBeamJi : Form
 		bool result = true;
 		try
 		{
+			// The girder model chosen in the dialog; 6 to 10 are beams (ペコビーム).
+			modelPatten = Convert.ToInt32(txtModel.Text, System.Globalization.NumberFormatInfo.InvariantInfo);
+			IsBeam = modelPatten > 5;
+			IsBoltReadyMade = chkKisei.Checked;
+			m_LBeam_AshibaDimension[1] = Convert.ToDouble(txtlb.Text, System.Globalization.NumberFormatInfo.InvariantInfo) / 10.0;
+			for (int i = 0; i < BPdata.Length; i++)
+			{
+				BPdata[i] = Convert.ToDouble(txtBP[i].Text, System.Globalization.NumberFormatInfo.InvariantInfo);
+			}
+			// The load per layer: next-generation frames carry no 積載荷重 in the catalogue.
+			m_Ashi.W_Load_Permissibleload = Convert.ToDouble(txtSekisai.Text, System.Globalization.NumberFormatInfo.InvariantInfo);
 			m_Ashi.NumOfLayers = Convert.ToInt32(txtSou.Text, System.Globalization.NumberFormatInfo.InvariantInfo);
 			m_Ashi.H_JackBase = Convert.ToInt32(txtJaki.Text, System.Globalization.NumberFormatInfo.InvariantInfo);
 			// Lengths are stored at one tenth of the typed value, so 6000 becomes 600.
@@ -208,7 +219,7 @@ public partial class FrmHariBeamJi : Form
 		}
 		catch (Exception ex)
 		{
-			global::kasetsu.ashiba.ClsMes.Error(ex.Message);
+			ClsMes.Error(ex.Message);
 			result = false;
 		}
 		// These checks run even when parsing failed, against whatever the fields already hold.
