@@ -17,7 +17,8 @@ namespace kasetsu
             var menu = new MenuStrip();
             menu.Items.Add(Item("部材", () => new FrmBuzai()));
             menu.Items.Add(new ToolStripMenuItem("足場", null,
-                Item("梁枠（桁材・張出し材）", () => new FrmHariBeam()), Item("梁枠（次世代足場）", () => new FrmHariBeamJi())));
+                Item("梁枠（桁材・張出し材）", () => new FrmHariBeam()), Item("梁枠（次世代足場）", () => new FrmHariBeamJi()),
+                Item("張出しブラケット", () => new FrmHariBura()), Item("張出しブラケット（次世代足場）", () => new FrmHariBuraJi())));
             menu.Items.Add(Item("構台", () => new FrmYoujuukou()));
             menu.Items.Add(new ToolStripMenuItem("公式", null,
                 new ToolStripMenuItem("片持ち梁", null,

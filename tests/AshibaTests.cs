@@ -39,7 +39,7 @@ namespace kasetsu.Tests
             ui.Pump();
         }
 
-        /// <summary>Every input of a beam screen: frames and boards, an H girder of the model, an H cantilever, M20 anchors, a base plate.</summary>
+        /// <summary>Every input of a beam or bracket screen: frames and boards, an H girder of the model, an H cantilever (and brace), M20 anchors, a base plate.</summary>
         private static T Filled<T>(Ui ui, string menu, int model) where T : Form
         {
             var frm = ui.Open<T>("足場", menu);
@@ -52,7 +52,7 @@ namespace kasetsu.Tests
             C<CheckBox>(frm, "chkKisei").Checked = true;
             var inputs = new[] { ("txtSou", "10"), ("txtJaki", "200"), ("txtl0", "6000"), ("txtkla", "2000"), ("txtl1", "1500"), ("txtla", "300"), ("txtlb", "600"),
                 ("txtAnt", "2"), ("txtAnc", "2"), ("txtAnFk", "30000"), ("txtBP0", "22"), ("txtBP1", "150"), ("txtBP2", "300"), ("txtBP3", "50"), ("txtBP4", "50"),
-                ("txtBP5", "50"), ("txtBP6", "200"), ("txtBP7", "10"), ("txtBP8", "100"), ("txtBP9", "21"), ("txtSekisai", "2450") };
+                ("txtBP5", "50"), ("txtBP6", "200"), ("txtBP7", "10"), ("txtBP8", "100"), ("txtBP9", "21"), ("txtSekisai", "2450"), ("txtbh", "1000") };
             foreach (var (box, text) in inputs.Where(i => frm.Controls.Find(i.Item1, true).Length > 0)) C<TextBox>(frm, box).Text = text;
             return frm;
         }
@@ -128,13 +128,32 @@ namespace kasetsu.Tests
                 ("txtl0", "8000", "桁材のスパンが大きすぎです"),
                 ("txtAnFk", "30kN", "Input string was not in a correct format.") })
             {
-                var frm = Filled<FrmHariBeam>(ui, "梁枠（桁材・張出し材）", 2);
-                C<TextBox>(frm, box).Text = text;
-                Click(ui, frm, "tsBtnCalc");
-                Assert.Contains(message, ui.Messages.Last());
-                Assert.All(Verdicts(frm), v => Assert.Equal("", v));
-                Assert.False(C<ToolStrip>(frm, "toolStrip1").Items["tsBtnOutput"].Enabled);
+                foreach (var frm in new Form[] { Filled<FrmHariBeam>(ui, "梁枠（桁材・張出し材）", 2), Filled<FrmHariBuraJi>(ui, "張出しブラケット（次世代足場）", 2) })
+                {
+                    C<TextBox>(frm, box).Text = text;
+                    Click(ui, frm, "tsBtnCalc");
+                    Assert.Contains(message, ui.Messages.Last());
+                    Assert.All(Verdicts(frm), v => Assert.Equal("", v));
+                    Assert.False(C<ToolStrip>(frm, "toolStrip1").Items["tsBtnOutput"].Enabled);
+                }
             }
+        }
+
+        [Fact]
+        public void BracketIsJudgedAndItsBasePlateCheckCanBeLeftOut()
+        {
+            using var ui = new Ui();
+            var frm = Filled<FrmHariBura>(ui, "張出しブラケット", 3);
+            Click(ui, frm, "tsBtnCalc");
+            Assert.Empty(ui.Messages);
+            Assert.All(Verdicts(frm), v => Assert.Contains(v, new[] { "ＯＫ!!", "ＮＧ!!" }));
+
+            var ji = Filled<FrmHariBuraJi>(ui, "張出しブラケット（次世代足場）", 8);
+            C<CheckBox>(ji, "chkNoBP").Checked = true;
+            Click(ui, ji, "tsBtnCalc");
+            Assert.Empty(ui.Messages);
+            Assert.All(Verdicts(ji).Take(11), v => Assert.Contains(v, new[] { "ＯＫ!!", "ＮＧ!!" }));
+            Assert.Equal(new[] { "", "" }, Verdicts(ji).Skip(11));
         }
 
         [Fact]
@@ -159,6 +178,17 @@ namespace kasetsu.Tests
             Assert.Contains(@"\def\HANTEIA{ＯＫ!!}", tex);
             Assert.Contains(@"\def\TEXPICC{P(2a+b)}", tex);
             Assert.Contains(@"\def\RESULT{桁材及び張出し材の安全性が確認", tex);
+
+            var bracket = Filled<FrmHariBura>(ui, "張出しブラケット", 2);
+            Click(ui, bracket, "tsBtnCalc");
+            Click(ui, bracket, "tsBtnOutput");
+            System.Threading.Thread.Sleep(500);
+            tex = File.ReadAllText(Path.Combine(ui.Dir, "ashiba", "haribura.tex"), Encoding.GetEncoding("Shift_JIS"));
+            Assert.Contains(@"\section*{張出しブラケットの検討（桁材・張出し材・方杖）}", tex);
+            Assert.Contains(@"\def\BH{100.00}", tex);
+            Assert.Contains(@"方杖 圧縮応力度 σ / fc [N/cm2] & ", tex);
+            Assert.Contains(@"\def\TEXPICC{\frac{P}{l} \{a(b+c) + (a+b)c \}}", tex);
+            Assert.Contains(@"\def\HANTEIM{", tex);
         }
     }
 }

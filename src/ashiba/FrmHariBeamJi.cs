@@ -15,7 +15,7 @@ public partial class FrmHariBeamJi : Form
 			IsBeam = modelPatten > 5;
 			IsBoltReadyMade = chkKisei.Checked;
 			m_LBeam_AshibaDimension[1] = Convert.ToDouble(txtlb.Text, System.Globalization.NumberFormatInfo.InvariantInfo) / 10.0;
-			for (int i = 0; i < BPdata.Length; i++)
+			for (int i = 0; i < txtBP.Length; i++)
 			{
 				BPdata[i] = Convert.ToDouble(txtBP[i].Text, System.Globalization.NumberFormatInfo.InvariantInfo);
 			}

@@ -271,7 +271,7 @@ namespace kasetsu.ashiba
 				// uses the four-point case with Q = 2P.
 				if (m_Consider[0].Num == 2.0)
 				{
-					m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2]), 0);
+					m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[1] + m_LBeam_AshibaDimension[2]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2]), 0);
 					m_Calc[1].Q[2] = 1.0 * m_Calc[1].P[0];
 					m_Calc[1].delta = m_Calc[1].P[0] / (6.0 * m_Consider[1].E * m_Consider[1].Iy) * (2.0 * Math.Pow(m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(m_LBeam_AshibaDimension[0], 2.0) * (m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1], 3.0) + 3.0 * Math.Pow(m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1], 2.0) * m_LBeam_AshibaDimension[2]);
 					// The report's TeX formula, shear label and figure file are set together with
@@ -285,7 +285,7 @@ namespace kasetsu.ashiba
 					double x1 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 2.0;
 					double y1 = m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1] / 2.0;
 					double x2 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1];
-					m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2] + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 2.0) * (m_LBeam_AshibaDimension[1] / 2.0 + m_LBeam_AshibaDimension[2])), 0);
+					m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[1] + m_LBeam_AshibaDimension[2]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2] + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 2.0) * (m_LBeam_AshibaDimension[1] / 2.0 + m_LBeam_AshibaDimension[2])), 0);
 					m_Calc[1].Q[2] = Math.Round(1.5 * m_Calc[1].P[0], 0);
 					m_Calc[1].delta = m_Calc[1].P[0] / (6.0 * m_Consider[1].E * m_Consider[1].Iy) * (2.0 * Math.Pow(m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(m_LBeam_AshibaDimension[0], 2.0) * (m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(x1, 3.0) + 3.0 * Math.Pow(x1, 2.0) * y1 + Math.Pow(x2, 3.0) + 3.0 * Math.Pow(x2, 2.0) * m_LBeam_AshibaDimension[2]);
 					m_TEXFileForPicture[2] = "\\frac{P}{l} \\{a(b+c) + (a+b)c +\\left( a + \\frac{b}{2} \\right )\\left( \\frac{b}{2} +c \\right ) \\}";
@@ -302,7 +302,7 @@ namespace kasetsu.ashiba
 					double y3 = m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1] / 3.0;
 					double x4 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1];
 					double y4 = m_LBeam_AshibaDimension[2];
-					m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2] + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 3.0) * (2.0 * m_LBeam_AshibaDimension[1] / 3.0 + m_LBeam_AshibaDimension[2]) + (m_LBeam_AshibaDimension[0] + 2.0 * m_LBeam_AshibaDimension[1] / 3.0) * (m_LBeam_AshibaDimension[1] / 3.0 + m_LBeam_AshibaDimension[2])), 0);
+					m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[1] + m_LBeam_AshibaDimension[2]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2] + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 3.0) * (2.0 * m_LBeam_AshibaDimension[1] / 3.0 + m_LBeam_AshibaDimension[2]) + (m_LBeam_AshibaDimension[0] + 2.0 * m_LBeam_AshibaDimension[1] / 3.0) * (m_LBeam_AshibaDimension[1] / 3.0 + m_LBeam_AshibaDimension[2])), 0);
 					m_Calc[1].Q[2] = 2.0 * m_Calc[1].P[0];
 					m_Calc[1].delta = m_Calc[1].P[0] / (6.0 * m_Consider[1].E * m_Consider[1].Iy) * (2.0 * Math.Pow(x1, 3.0) + 3.0 * Math.Pow(x1, 2.0) * y1 + 2.0 * Math.Pow(x2, 3.0) + 3.0 * Math.Pow(x2, 2.0) * y2 + 2.0 * Math.Pow(x3, 3.0) + 3.0 * Math.Pow(x3, 2.0) * y3 + 2.0 * Math.Pow(x4, 3.0) + 3.0 * Math.Pow(x4, 2.0) * y4);
 					m_TEXFileForPicture[2] = "\\frac{P}{l} \\{a(b+c) + (a+b)c + \\left( a + \\frac{b}{3} \\right )\\left( \\frac{2b}{3}+c \\right ) + \\left( a + \\frac{2b}{3} \\right )\\left( \\frac{b}{3} +c \\right )\\}";

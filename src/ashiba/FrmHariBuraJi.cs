@@ -283,7 +283,7 @@ public partial class FrmHariBuraJi : Form
         {
             // Here a, b and c are dimensions 0, 1 and 2. For example, P = 1000, l = 600, a = 100,
             // b = 200, c = 300 gives 1000/600·(100·500 + 300·300) ≈ 233333.
-            m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2]), 0);
+            m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[1] + m_LBeam_AshibaDimension[2]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2]), 0);
             m_Calc[1].Q[2] = 1.0 * m_Calc[1].P[0];
             m_Calc[1].delta = m_Calc[1].P[0] / (6.0 * m_Consider[1].E * m_Consider[1].Iy) * (2.0 * Math.Pow(m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(m_LBeam_AshibaDimension[0], 2.0) * (m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1], 3.0) + 3.0 * Math.Pow(m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1], 2.0) * m_LBeam_AshibaDimension[2]);
             m_TEXFileForPicture[2] = "\\frac{P}{l} \\{a(b+c) + (a+b)c \\}";
@@ -295,7 +295,7 @@ public partial class FrmHariBuraJi : Form
             double num9 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 2.0;
             double num10 = m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1] / 2.0;
             double num11 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1];
-            m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2] + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 2.0) * (m_LBeam_AshibaDimension[1] / 2.0 + m_LBeam_AshibaDimension[2])), 0);
+            m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[1] + m_LBeam_AshibaDimension[2]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2] + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 2.0) * (m_LBeam_AshibaDimension[1] / 2.0 + m_LBeam_AshibaDimension[2])), 0);
             m_Calc[1].Q[2] = Math.Round(1.5 * m_Calc[1].P[0]);
             m_Calc[1].delta = m_Calc[1].P[0] / (6.0 * m_Consider[1].E * m_Consider[1].Iy) * (2.0 * Math.Pow(m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(m_LBeam_AshibaDimension[0], 2.0) * (m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(num9, 3.0) + 3.0 * Math.Pow(num9, 2.0) * num10 + Math.Pow(num11, 3.0) + 3.0 * Math.Pow(num11, 2.0) * m_LBeam_AshibaDimension[2]);
             m_TEXFileForPicture[2] = "\\frac{P}{l} \\{a(b+c) + (a+b)c +\\left( a + \\frac{b}{2} \\right )\\left( \\frac{b}{2} +c \\right ) \\}";
@@ -312,7 +312,7 @@ public partial class FrmHariBuraJi : Form
             double num17 = m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1] / 3.0;
             double num18 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1];
             double num19 = m_LBeam_AshibaDimension[2];
-            m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2] + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 3.0) * (2.0 * m_LBeam_AshibaDimension[1] / 3.0 + m_LBeam_AshibaDimension[2]) + (m_LBeam_AshibaDimension[0] + 2.0 * m_LBeam_AshibaDimension[1] / 3.0) * (m_LBeam_AshibaDimension[1] / 3.0 + m_LBeam_AshibaDimension[2])), 0);
+            m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[1] + m_LBeam_AshibaDimension[2]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2] + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 3.0) * (2.0 * m_LBeam_AshibaDimension[1] / 3.0 + m_LBeam_AshibaDimension[2]) + (m_LBeam_AshibaDimension[0] + 2.0 * m_LBeam_AshibaDimension[1] / 3.0) * (m_LBeam_AshibaDimension[1] / 3.0 + m_LBeam_AshibaDimension[2])), 0);
             m_Calc[1].Q[2] = 2.0 * m_Calc[1].P[0];
             m_Calc[1].delta = m_Calc[1].P[0] / (6.0 * m_Consider[1].E * m_Consider[1].Iy) * (2.0 * Math.Pow(num12, 3.0) + 3.0 * Math.Pow(num12, 2.0) * num13 + 2.0 * Math.Pow(num14, 3.0) + 3.0 * Math.Pow(num14, 2.0) * num15 + 2.0 * Math.Pow(num16, 3.0) + 3.0 * Math.Pow(num16, 2.0) * num17 + 2.0 * Math.Pow(num18, 3.0) + 3.0 * Math.Pow(num18, 2.0) * num19);
             m_TEXFileForPicture[2] = "\\frac{P}{l} \\{a(b+c) + (a+b)c + \\left( a + \\frac{b}{3} \\right )\\left( \\frac{2b}{3}+c \\right ) + \\left( a + \\frac{2b}{3} \\right )\\left( \\frac{b}{3} +c \\right )\\}";
