@@ -35,11 +35,12 @@ namespace kasetsu.Tests
         }
 
         [Fact]
-        public void MenuOpensEveryTabFilledFromTheCatalogue()
+        public void MenuOpensEveryTabFilledPastItsFixedRows()
         {
             using var ui = new Ui();
             var frm = ui.Open<FrmBuzai>("部材");
             var tabBuzai = Ui.Find<TabControl>(frm, "tabBuzai");
+            var kotei = Ui.Field<int[]>(frm, "kotei");
             foreach (var inner in new[] { "tabAshiba", "tabContorolKata", "tabKouzai" })
             {
                 tabBuzai.SelectedIndex = tabBuzai.TabPages.IndexOf((TabPage)Ui.Find<TabControl>(frm, inner).Parent);
@@ -48,7 +49,10 @@ namespace kasetsu.Tests
                 {
                     tabs.SelectedIndex = i;
                     ui.Pump();
-                    Assert.All(Grids(tabs.SelectedTab), g => Assert.True(g.Rows.Count > 0, tabs.SelectedTab.Text));
+                    // Delete keeps the first kotei[tabAshiba index] rows (with 建枠 selected, 3 on the other
+                    // tabs), so each table holds them and an added row can go; 足場材 (1) shows a category.
+                    int kept = inner != "tabAshiba" ? kotei[0] : i == 1 ? 1 : kotei[i];
+                    Assert.All(Grids(tabs.SelectedTab), g => Assert.True(g.Rows.Count >= kept, tabs.SelectedTab.Text));
                 }
             }
             var h = Grid(frm, "hDataGridView");
