@@ -193,15 +193,22 @@ namespace kasetsu.Tests
             Assert.Equal(new[] { path }, ui.Opened());
             Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
             var tex = File.ReadAllText(path, Encoding.GetEncoding("Shift_JIS"));
-            Assert.Contains(@"\section*{揚重構台の計算（例題）}", tex);
+            Assert.Contains(@"\section*{揚重構台の計算（例題）\\　(A工区)}", tex);
+            Assert.DoesNotContain("サブタイトル", tex);
             Assert.Contains(@"\def\TCNAME{TC-1}", tex);
             Assert.Contains(@"\def\LB{1.20}", tex);
             Assert.Contains(@"\def\KUILE{8}", tex);
+            // the column H-250 (SS400, F = 23.5 kN/cm2): long-term ft = F / 1.5
+            Assert.Contains(@"\def\FtloA{15.67}", tex);
             Assert.Contains(@"\def\HANTEIA{ＯＫ!!}", tex);
-            Assert.Contains(@"サブタイトル & \textbackslash{}\textbackslash{}　(A工区) \\ \hline", tex);
             Assert.Contains(@"0～1&砂質土&10&仮想支点1.20m\\ \hline", tex);
             Assert.Contains(@"7～8&粘性土&5&杭先端位置8m\\ \hline", tex);
             Assert.Contains(@"11～12&粘性土&5&\\ \hline", tex);
+
+            // with no 小題名 the title stands alone
+            C<TextBox>(frm, "textBox1").Text = "";
+            Click(ui, frm, "tsBtnOutput");
+            Assert.Contains(@"\section*{揚重構台の計算（例題）}", File.ReadAllText(path, Encoding.GetEncoding("Shift_JIS")));
         }
 
         [Fact]

@@ -39,7 +39,8 @@ namespace kasetsu.C_CommonModule
 
         /// <summary>
         /// 計算書 ./folder/name.tex（Shift_JIS の pLaTeX 文書）を書いて TeX に渡す。
-        /// 項目ごとに \def\キー{値} を定義し、表題と、説明と値の表を載せる。
+        /// 項目ごとに \def\キー{値} を定義し、表題（その下に TEXT 項目の小題名を TeX のまま）と、
+        /// 説明と値の表（TEXT 項目を除く）を載せる。
         /// 画面が ./folder/name_jiban.tex（表の行）を書いていれば、それも表として載せる。
         /// </summary>
         public static void OutPut_Data(string title, string folder, string name, bool example)
@@ -56,9 +57,10 @@ namespace kasetsu.C_CommonModule
                     writer.WriteLine(@"\def\" + item.Key + "{" + item.Text + "}");
                 }
                 writer.WriteLine(@"\begin{document}");
-                writer.WriteLine(@"\section*{" + Plain(title) + (example ? "（例題）" : "") + "}");
+                string subtitle = OutData.Find(item => item.Key == "TEXT")?.Text ?? "";
+                writer.WriteLine(@"\section*{" + Plain(title) + (example ? "（例題）" : "") + subtitle + "}");
                 writer.WriteLine(@"\begin{longtable}{|p{0.4\textwidth}|p{0.5\textwidth}|}\hline");
-                foreach (var item in OutData)
+                foreach (var item in OutData.FindAll(item => item.Key != "TEXT"))
                 {
                     writer.WriteLine(Plain(item.Comment) + " & " + Plain(item.Text) + @" \\ \hline");
                 }
