@@ -154,6 +154,11 @@ namespace kasetsu.Tests
             Assert.Empty(ui.Messages);
             Assert.All(Verdicts(ji).Take(11), v => Assert.Contains(v, new[] { "ＯＫ!!", "ＮＧ!!" }));
             Assert.Equal(new[] { "", "" }, Verdicts(ji).Skip(11));
+            // cantilever H-200 (4.89 N/cm, Z 472 cm3), l 150, a 30, b 60, c 60, P = 29,006 + beam 70.3:
+            // σ = {4.89·150²/2 + P/150·(a(b+c) + (a+b)c)} / Z = (55,012 + 1,744,578) / 472
+            Click(ui, ji, "tsBtnOutput");
+            Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
+            Assert.Contains(@"\def\HVALC{3,813.00}", File.ReadAllText(Path.Combine(ui.Dir, "ashiba", "haribura.tex"), Encoding.GetEncoding("Shift_JIS")));
         }
 
         [Fact]
@@ -188,6 +193,8 @@ namespace kasetsu.Tests
             Assert.Contains(@"\def\BH{100.00}", tex);
             Assert.Contains(@"方杖 圧縮応力度 σ / fc [N/cm2] & ", tex);
             Assert.Contains(@"\def\TEXPICC{\frac{P}{l} \{a(b+c) + (a+b)c \}}", tex);
+            // P = 22,920 + girder 7.04 N/cm × 600: σ = (55,012 + 27,144/150·(30·120 + 90·60)) / 472
+            Assert.Contains(@"\def\HVALC{3,567.00}", tex);
             Assert.Contains(@"\def\HANTEIM{", tex);
         }
     }
