@@ -109,9 +109,16 @@ namespace kasetsu.Tests
         {
             using var ui = new Ui();
             var frm = Filled<FrmHariBeamJi>(ui, "梁枠（次世代足場）", 7);
+            C<RadioButton>(frm, "radketa3").Checked = true;
             Click(ui, frm, "tsBtnCalc");
             Assert.Empty(ui.Messages);
             Assert.All(Verdicts(frm), v => Assert.Contains(v, new[] { "ＯＫ!!", "ＮＧ!!" }));
+            // three loads at a, a + b/2 and a + b, each 2x³ + 3x²(l − x); the web weld as on the other screen
+            Click(ui, frm, "tsBtnOutput");
+            Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
+            var tex = File.ReadAllText(Path.Combine(ui.Dir, "ashiba", "haribeam.tex"), Encoding.GetEncoding("Shift_JIS"));
+            Assert.Contains(@"\def\HVALE{620.00}", tex);
+            Assert.Contains(@"\def\HVALG{945.00}", tex);
 
             C<TextBox>(frm, "txtSekisai").Text = "245000";
             Assert.False(C<ToolStrip>(frm, "toolStrip1").Items["tsBtnOutput"].Enabled);
@@ -158,7 +165,10 @@ namespace kasetsu.Tests
             // σ = {4.89·150²/2 + P/150·(a(b+c) + (a+b)c)} / Z = (55,012 + 1,744,578) / 472
             Click(ui, ji, "tsBtnOutput");
             Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
-            Assert.Contains(@"\def\HVALC{3,813.00}", File.ReadAllText(Path.Combine(ui.Dir, "ashiba", "haribura.tex"), Encoding.GetEncoding("Shift_JIS")));
+            var tex = File.ReadAllText(Path.Combine(ui.Dir, "ashiba", "haribura.tex"), Encoding.GetEncoding("Shift_JIS"));
+            Assert.Contains(@"\def\HVALC{3,813.00}", tex);
+            // the web weld between the flanges: h = 200 − 2(12 + 10) mm
+            Assert.Contains(@"\def\HVALG{940.00}", tex);
         }
 
         [Fact]
@@ -183,6 +193,15 @@ namespace kasetsu.Tests
             Assert.Contains(@"\def\HANTEIA{ＯＫ!!}", tex);
             Assert.Contains(@"\def\TEXPICC{P(2a+b)}", tex);
             Assert.Contains(@"\def\RESULT{桁材及び張出し材の安全性が確認", tex);
+            // web weld h = H − 2(t2 + scallop) = 200 − 2(12 + 10) mm, s = 1.3√22 mm: A = 0.7s(h − 2s)·2 = 31.70 cm²,
+            // τ = (4.89·150 + 2·27,144) / A
+            Assert.Contains(@"\def\HVALG{1,736.00}", tex);
+
+            // three loads: δ = P/6EI·Σ(2x³ + 3x²(l − x)), x = 30, 60, 90, + wl⁴/8EI = 0.4656 + 0.0094 cm (P = 19,505), l/δ = 315
+            C<RadioButton>(frm, "radketa3").Checked = true;
+            Click(ui, frm, "tsBtnCalc");
+            Click(ui, frm, "tsBtnOutput");
+            Assert.Contains(@"\def\HVALE{315.00}", File.ReadAllText(path, Encoding.GetEncoding("Shift_JIS")));
 
             var bracket = Filled<FrmHariBura>(ui, "張出しブラケット", 2);
             Click(ui, bracket, "tsBtnCalc");
@@ -195,6 +214,7 @@ namespace kasetsu.Tests
             Assert.Contains(@"\def\TEXPICC{\frac{P}{l} \{a(b+c) + (a+b)c \}}", tex);
             // P = 22,920 + girder 7.04 N/cm × 600: σ = (55,012 + 27,144/150·(30·120 + 90·60)) / 472
             Assert.Contains(@"\def\HVALC{3,567.00}", tex);
+            Assert.Contains(@"\def\HVALG{879.00}", tex);
             Assert.Contains(@"\def\HANTEIM{", tex);
         }
     }

@@ -284,7 +284,7 @@ namespace kasetsu.ashiba
             this.m_Calc[1].Fs[1] = Math.Round(this.m_Calc[1].Fs[2] * 1000.0, 0);
             this.m_Calc[1].Fs[0] = Math.Round(this.m_Calc[1].Fs[1] / 1.5, 0);
             this.m_Calc[1].SlendernessRatio = this.m_Calc[1].Length / this.m_Consider[1].ii;
-            this.m_Calc[1].SlendernessRatioMax = Math.Sqrt(2.0 * Math.PI * Math.PI * (double)this.m_Consider[0].E / (0.6 * (double)this.m_Consider[1].F * 1000.0));
+            this.m_Calc[1].SlendernessRatioMax = Math.Sqrt(2.0 * Math.PI * Math.PI * (double)this.m_Consider[1].E / (0.6 * (double)this.m_Consider[1].F * 1000.0));
             this.m_Calc[1].A_Flanges = Math.Round(this.m_Consider[1].B * this.m_Consider[1].t2, 2);
             if (this.kozaiPatten == 0)
             {
@@ -327,7 +327,7 @@ namespace kasetsu.ashiba
                 double num9 = this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1];
                 this.m_Calc[1].M[2] = Math.Round(this.m_Calc[1].P[0] * (3.0 * this.m_LBeam_AshibaDimension[0] + 1.5 * this.m_LBeam_AshibaDimension[1]), 0);
                 this.m_Calc[1].Q[2] = 3.0 * this.m_Calc[1].P[0];
-                this.m_Calc[1].delta = this.m_Calc[1].P[0] / (6.0 * (double)this.m_Consider[1].E * this.m_Consider[1].Iy) * (2.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 2.0) * (this.m_LBeam_AshibaDimension[2] + this.m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(num7, 3.0) + 3.0 * Math.Pow(num7, 2.0) * num8 + Math.Pow(num9, 3.0) + 3.0 * Math.Pow(num9, 2.0) * this.m_LBeam_AshibaDimension[2]);
+                this.m_Calc[1].delta = this.m_Calc[1].P[0] / (6.0 * (double)this.m_Consider[1].E * this.m_Consider[1].Iy) * (2.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 2.0) * (this.m_LBeam_AshibaDimension[2] + this.m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(num7, 3.0) + 3.0 * Math.Pow(num7, 2.0) * num8 + 2.0 * Math.Pow(num9, 3.0) + 3.0 * Math.Pow(num9, 2.0) * this.m_LBeam_AshibaDimension[2]);
                 this.m_TEXFileForPicture[2] = "P(3a+1.5b)";
                 this.m_TEXFileForPicture[3] = "3P";
                 this.m_TEXFileForPicture[4] = "haribeam_d3.tex";
@@ -417,8 +417,8 @@ namespace kasetsu.ashiba
             }
             // Weld size s = 1.3√t from plate thickness m_Consider[4].t1. With t=16, s=5.2.
             this.siss = 1.3 * Math.Sqrt(this.m_Consider[4].t1);
-            // m_Consider[2].t1 is reused to hold the weld length H − flanges·(t1 + sibs).
-            this.m_Consider[2].t1 = this.m_Consider[1].H - (double)this.m_NumOfFranges * (this.m_Consider[1].t1 + this.sibs);
+            // m_Consider[2].t1 is reused to hold the weld length H − flanges·(t2 + sibs).
+            this.m_Consider[2].t1 = this.m_Consider[1].H - (double)this.m_NumOfFranges * (this.m_Consider[1].t2 + this.sibs);
             // The effective area is the throat 0.7s × (length − 2s) × 2 lines. With s=5.2 and
             // length=180, this gives 1234.69.
             this.m_Calc[2].A_Web = Math.Round(0.7 * this.siss * (this.m_Consider[2].t1 - 2.0 * this.siss) * 2.0, 2);
@@ -674,7 +674,7 @@ namespace kasetsu.ashiba
 
         private void BtnKeta_Click(object sender, EventArgs e)
         {
-            FrmHariBeam2 frmHariBeam2 = new FrmHariBeam2();
+            using FrmHariBeam2 frmHariBeam2 = new FrmHariBeam2();
             // txtModel changes only when the dialog is closed with OK.
             if (frmHariBeam2.ShowDialog() == DialogResult.OK)
             {

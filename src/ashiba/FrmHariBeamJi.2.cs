@@ -264,7 +264,7 @@ namespace kasetsu.ashiba
 
                 //Lk = Lに等しい
                 m_Calc[1].SlendernessRatio = m_Calc[1].Length / m_Consider[1].ii;
-                m_Calc[1].SlendernessRatioMax = Math.Sqrt(Math.PI * Math.PI * m_Consider[0].E / (0.6 * m_Consider[1].F * 1000));
+                m_Calc[1].SlendernessRatioMax = Math.Sqrt(Math.PI * Math.PI * m_Consider[1].E / (0.6 * m_Consider[1].F * 1000));
 
                 m_Calc[1].A_Flanges = Math.Round(m_Consider[1].B * m_Consider[1].t2,2);
 
@@ -306,7 +306,7 @@ namespace kasetsu.ashiba
                     m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] * (3 * m_LBeam_AshibaDimension[0] + 1.5 * m_LBeam_AshibaDimension[1]),0);
                     m_Calc[1].Q[2] = 3 * m_Calc[1].P[0];
                     m_Calc[1].delta = (m_Calc[1].P[0] / (6 * m_Consider[1].E * m_Consider[1].Iy)) * (2 * Math.Pow(m_LBeam_AshibaDimension[0], 3) + 3 * Math.Pow(m_LBeam_AshibaDimension[0],2) * (m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1] )
-								               + 2 * Math.Pow(dim1, 3) + 3* Math.Pow(dim1, 2) * dim2 + Math.Pow(dim3,3) + 3* Math.Pow(dim3,2) * m_LBeam_AshibaDimension[2]);
+								               + 2 * Math.Pow(dim1, 3) + 3* Math.Pow(dim1, 2) * dim2 + 2 * Math.Pow(dim3,3) + 3* Math.Pow(dim3,2) * m_LBeam_AshibaDimension[2]);
                     m_TEXFileForPicture[2] = "P(3a+1.5b)";
                     m_TEXFileForPicture[3] = "3P";
                     m_TEXFileForPicture[4] = "haribeam_d3.tex";
@@ -396,7 +396,7 @@ namespace kasetsu.ashiba
                 //ウエブのtk2
                 siss = 1.3 * Math.Sqrt(m_Consider[4].t1);
                 //ウエブのh
-                m_Consider[2].t1 = m_Consider[1].H - m_NumOfFranges * (m_Consider[1].t1 + sibs);
+                m_Consider[2].t1 = m_Consider[1].H - m_NumOfFranges * (m_Consider[1].t2 + sibs);
                 // This is weld throat 0.7s times the length h − 2s, on two weld lines, with s =
                 // 1.3√t1. For example, t1 = 9 gives s = 3.9.
                 m_Calc[2].A_Web = Math.Round(0.7 * siss * (m_Consider[2].t1 - 2 * siss) * 2,2);
@@ -636,7 +636,7 @@ namespace kasetsu.ashiba
 		}
 		void BtnKeta_Click(object sender, EventArgs e) 
         {
-			var frm2 = new FrmHariBeam2();
+			using var frm2 = new FrmHariBeam2();
 			
 			// The model text changes only when the dialog returns OK.
 			if( frm2.ShowDialog() == DialogResult.OK ){

@@ -321,7 +321,7 @@ public partial class FrmHariBura : Form
 
 	private void BtnKeta_Click(object sender, EventArgs e)
 	{
-		FrmHariBeam2 frmHariBeam2 = new FrmHariBeam2();
+		using FrmHariBeam2 frmHariBeam2 = new FrmHariBeam2();
 		// txtModel changes only when the dialog is closed with OK.
 		if (frmHariBeam2.ShowDialog() == DialogResult.OK)
 		{

@@ -254,7 +254,7 @@ public partial class FrmHariBuraJi : Form
         m_Calc[1].Fs[1] = Math.Round(m_Calc[1].Fs[2] * 1000.0, 0);
         m_Calc[1].Fs[0] = Math.Round(m_Calc[1].Fs[1] / 1.5, 0);
         m_Calc[1].SlendernessRatio = m_Calc[1].Length / m_Consider[1].ii;
-        m_Calc[1].SlendernessRatioMax = Math.Sqrt(Math.PI * Math.PI * m_Consider[0].E / (0.6 * m_Consider[1].Fc * 1000.0));
+        m_Calc[1].SlendernessRatioMax = Math.Sqrt(Math.PI * Math.PI * m_Consider[1].E / (0.6 * m_Consider[1].Fc * 1000.0));
         m_Calc[1].A_Flanges = Math.Round(m_Consider[1].B * m_Consider[1].t2, 2);
         if (kozaiPatten == 0)
         {
@@ -297,7 +297,7 @@ public partial class FrmHariBuraJi : Form
             double num11 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1];
             m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[1] + m_LBeam_AshibaDimension[2]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2] + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 2.0) * (m_LBeam_AshibaDimension[1] / 2.0 + m_LBeam_AshibaDimension[2])), 0);
             m_Calc[1].Q[2] = Math.Round(1.5 * m_Calc[1].P[0]);
-            m_Calc[1].delta = m_Calc[1].P[0] / (6.0 * m_Consider[1].E * m_Consider[1].Iy) * (2.0 * Math.Pow(m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(m_LBeam_AshibaDimension[0], 2.0) * (m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(num9, 3.0) + 3.0 * Math.Pow(num9, 2.0) * num10 + Math.Pow(num11, 3.0) + 3.0 * Math.Pow(num11, 2.0) * m_LBeam_AshibaDimension[2]);
+            m_Calc[1].delta = m_Calc[1].P[0] / (6.0 * m_Consider[1].E * m_Consider[1].Iy) * (2.0 * Math.Pow(m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(m_LBeam_AshibaDimension[0], 2.0) * (m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(num9, 3.0) + 3.0 * Math.Pow(num9, 2.0) * num10 + 2.0 * Math.Pow(num11, 3.0) + 3.0 * Math.Pow(num11, 2.0) * m_LBeam_AshibaDimension[2]);
             m_TEXFileForPicture[2] = "\\frac{P}{l} \\{a(b+c) + (a+b)c +\\left( a + \\frac{b}{2} \\right )\\left( \\frac{b}{2} +c \\right ) \\}";
             m_TEXFileForPicture[3] = "1.5P";
             m_TEXFileForPicture[4] = "haribura_d3.tex";
@@ -397,7 +397,7 @@ public partial class FrmHariBuraJi : Form
         // Weld size is 1.3·√t of plate [4]; for example, t = 16 gives 5.2. The area counts a 0.7
         // throat, length less 2·size at each end, and two weld lines.
         siss = 1.3 * Math.Sqrt(m_Consider[4].t1);
-        m_Consider[2].t1 = m_Consider[1].H - (double)m_NumOfFranges * (m_Consider[1].t1 + sibs);
+        m_Consider[2].t1 = m_Consider[1].H - (double)m_NumOfFranges * (m_Consider[1].t2 + sibs);
         m_Calc[2].A_Web = Math.Round(0.7 * siss * (m_Consider[2].t1 - 2.0 * siss) * 2.0, 2);
         m_Calc[2].Tau = Math.Round(m_Calc[1].Q[0] / m_Calc[2].A_Web, 0);
         m_Calc[2].TauPerF = m_Calc[2].Tau / m_Calc[1].Fs[0];
