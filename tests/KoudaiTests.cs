@@ -198,12 +198,29 @@ namespace kasetsu.Tests
             Assert.Contains(@"\def\TCNAME{TC-1}", tex);
             Assert.Contains(@"\def\LB{1.20}", tex);
             Assert.Contains(@"\def\KUILE{8}", tex);
+            // the tip N̄ over the layers from 8 − (4·0.4 + 1) to 8 + 1 m: five of N 5
+            Assert.Contains(@"\def\KUINA{5.0}", tex);
             // the column H-250 (SS400, F = 23.5 kN/cm2): long-term ft = F / 1.5
             Assert.Contains(@"\def\FtloA{15.67}", tex);
             Assert.Contains(@"\def\HANTEIA{ＯＫ!!}", tex);
-            Assert.Contains(@"0～1&砂質土&10&仮想支点1.20m\\ \hline", tex);
+            // lb 1.20 m lies in the layer 1～2
+            Assert.Contains(@"1～2&砂質土&10&仮想支点1.20m\\ \hline", tex);
             Assert.Contains(@"7～8&粘性土&5&杭先端位置8m\\ \hline", tex);
             Assert.Contains(@"11～12&粘性土&5&\\ \hline", tex);
+
+            // with no sand (or no clay) above the tip range that soil adds nothing to the shaft term:
+            // Ra = 0.667·(300·5·π0.4² + (10·N̄s·Ls/3 + q̄c·Lc/2)·2π0.4), q̄c = 12.5·8 over 5 m of clay, N̄s = 8 over 5 m of sand
+            var grid = C<DataGridView>(frm, "dataGridView1");
+            foreach (var (soil, none, ra) in new[] { ("粘性土", "KUINB", "922.0"), ("砂質土", "KUINC", "726.4") })
+            {
+                for (int i = 0; i < grid.RowCount; i++) grid[1, i].Value = soil;
+                Click(ui, frm, "tsBtnCheck");
+                Click(ui, frm, "tsBtnOutput");
+                tex = File.ReadAllText(path, Encoding.GetEncoding("Shift_JIS"));
+                Assert.Contains(@"\def\" + none + "{0.0}", tex);
+                Assert.Contains(@"\def\KUIRA{" + ra + "}", tex);
+                Assert.Contains(@"\def\HANTEIK{ＯＫ!!}", tex);
+            }
 
             // with no 小題名 the title stands alone
             C<TextBox>(frm, "textBox1").Text = "";

@@ -413,15 +413,15 @@ namespace kasetsu.koudai
                             break;
                     }
                 }
-                // Divides by end minus start, e.g. 11 - 7 = 4 in the example above.
-                varForForce[10] = varForForce[10] / (varForFoundtion[3] - varForFoundtion[2]);
-                // If no 砂質土 rows lie above the start row, the count is 0 and the double division
-                // gives NaN rather than an exception. The cap below leaves NaN unchanged, since
-                // NaN >= 30 is false.
-                varForForce[11] = varForForce[11] / varForFoundtion[4];
+                // Divides by the number of rows read, end - start + 1, e.g. 11 - 7 + 1 = 5 in the
+                // example above.
+                varForForce[10] = varForForce[10] / (varForFoundtion[3] - varForFoundtion[2] + 1);
+                // If no 砂質土 rows lie above the start row, the count is 0 and the average is 0,
+                // so the sand layers add nothing to the shaft term.
+                varForForce[11] = varForFoundtion[4] > 0 ? varForForce[11] / varForFoundtion[4] : 0;
                 // Non-sand average scaled by 12.5. Example: N of 4 and 6 in two rows gives 10 ×
-                // 12.5 / 2 = 62.5. With no such rows it is NaN, as above.
-                varForForce[12] = varForForce[12] * 12.5 / varForFoundtion[5];
+                // 12.5 / 2 = 62.5. With no such rows it is 0, as above.
+                varForForce[12] = varForFoundtion[5] > 0 ? varForForce[12] * 12.5 / varForFoundtion[5] : 0;
                 if (varForForce[10] >= 60) varForForce[10] = 60;
                 if (varForForce[11] >= 30) varForForce[11] = 30;
                 if (varForForce[12] >= 200) varForForce[12] = 200;

@@ -34,15 +34,15 @@ public partial class FrmYoujuukou : Form
             //項目名の追加
             var strData = new string[cnt];
             // Grid row index k holds the layer whose bottom is k+1 m, so a depth (the virtual
-            // support lb, the pile length) is truncated to whole metres and reduced by one. For
-            // example, 3.7 truncates to 3 and lands on index 2, the row labelled "2～3". The depth
-            // must be at least 1 and at most the row count, or this index is out of range and the
-            // export throws.
-            strData[(int)m_Calc[1].Length - 1] = "仮想支点" + m_Calc[1].Length.ToString("N2", NumberFormatInfo.InvariantInfo) + "m";
+            // support lb, the pile length) is rounded up to whole metres and reduced by one. For
+            // example, 3.7 rounds up to 4 and lands on index 3, the row labelled "3～4", and 3
+            // lands on index 2, the row "2～3". The depth must be above 0 and at most the row
+            // count, or this index is out of range and the export throws.
+            strData[(int)Math.Ceiling(m_Calc[1].Length) - 1] = "仮想支点" + m_Calc[1].Length.ToString("N2", NumberFormatInfo.InvariantInfo) + "m";
             // If the pile tip falls on the same row as the virtual support, this assignment
             // overwrites the label set above. Rows that get no label stay null, and concatenating
             // null gives an empty last cell.
-            strData[(int)m_Calc[2].Length - 1] = "杭先端位置" + m_Calc[2].Length.ToString("N0", NumberFormatInfo.InvariantInfo) + "m";
+            strData[(int)Math.Ceiling(m_Calc[2].Length) - 1] = "杭先端位置" + m_Calc[2].Length.ToString("N0", NumberFormatInfo.InvariantInfo) + "m";
             for (var i = 0; i < cnt; i++)
             {
                 // Column 0 holds the layer's bottom depth in whole metres, and each row spans one
@@ -367,7 +367,7 @@ public partial class FrmYoujuukou : Form
 
     private void BtnKasou_Click(object sender, EventArgs e)
     {
-        var frm = new FrmYoujuukou2();
+        using var frm = new FrmYoujuukou2();
         frm.ShowDialog();
         // The length is copied only when the dialog returns OK. Cancel leaves txtlb unchanged.
         if (frm.DialogResult == DialogResult.OK)
