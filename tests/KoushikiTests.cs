@@ -18,6 +18,15 @@ namespace kasetsu.Tests
 
         private static string Shown(Form frm, int slot) => Ui.Field<Label>(frm, "lblA" + slot).Text;
 
+        /// <summary>Presses 出力 and reads the report.</summary>
+        private static string Report(Ui ui, Form frm, string name)
+        {
+            Ui.Field<Button>(frm, "btnOutput").PerformClick();
+            ui.Pump();
+            Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
+            return File.ReadAllText(Path.Combine(ui.Dir, "koushiki", name + ".tex"), Encoding.GetEncoding("Shift_JIS"));
+        }
+
         private static readonly (string, string)[] Steel = { ("txtE", "20500000"), ("txtI", "1000") };
 
         [Fact]
@@ -75,6 +84,26 @@ namespace kasetsu.Tests
             frm = ui.Open<Frm0708>("公式", "一端固定他端支持梁", "0708");
             Calc(ui, frm, ("txtP1", "1"), ("txtl", "400"), ("txtx", "100"), ("txtE", "20500000"), ("txtI", "10"));
             Assert.Equal(new[] { "110", "90", "-9,333", "0.38" }, new[] { 1, 2, 3, 8 }.Select(i => Shown(frm, i)));
+
+            // Centre-peaked triangle: RA l = W l/2 + MB, so MB = (47 − 64) P1 l²/256.
+            frm = ui.Open<Frm0712>("公式", "一端固定他端支持梁", "0712");
+            Calc(ui, frm, ("txtP1", "1"), ("txtl", "256"), ("txtx", "1"), ("txtE", "1"), ("txtI", "1"));
+            Assert.Equal("-4,352", Shown(frm, 3));
+
+            // Uniform load over b: EIδ = RA(3l²x − x³)/6 − P1 b(Kx − (x − a)⁴/4b)/6, K = 3c(b + c) + b², the (x − a)⁴
+            // term growing only over the load; a beam solver gives 126.0 at x = 5 (the peak) and 25.7 at x = 10.
+            var three = new[] { ("txtP1", "2"), ("txtl", "12"), ("txta", "3"), ("txtb", "4"), ("txtc", "5"), ("txtE", "1"), ("txtI", "1") };
+            frm = ui.Open<Frm0713>("公式", "一端固定他端支持梁", "0713");
+            Calc(ui, frm, three.Append(("txtx", "10")).ToArray());
+            Assert.Equal("126.01", Shown(frm, 8));
+            var tex = Report(ui, frm, "k0713");
+            Assert.Contains(@"\def\XONE{5.00}", tex);
+            Assert.Contains(@"\def\DELTAX{25.73}", tex);
+
+            // Triangle rising over b with c beyond it: RA = P1 b (5a(b² + 4bc + 6c²) + 4b³ + 20b²c + 40bc² + 20c³) / 40l³.
+            frm = ui.Open<Frm0709>("公式", "一端固定他端支持梁", "0709");
+            Calc(ui, frm, three.Append(("txtx", "5")).Append(("txtP1", "200")).ToArray());
+            Assert.Equal("139", Shown(frm, 1));
         }
 
         [Fact]
@@ -90,6 +119,19 @@ namespace kasetsu.Tests
             Assert.Equal(6, Ui.Field<NumericUpDown>(panels, "numericUpDown1").Value);
             Calc(ui, panels, Steel.Concat(new[] { ("txtP1", "1000"), ("txtl", "200"), ("txtx", "50") }).ToArray());
             Assert.Equal(new[] { "2,500", "-97,222", "-97,222", "48,611" }, new[] { 1, 3, 4, 5 }.Select(i => Shown(panels, i)));
+
+            // One load off centre, a > b: δmax = 2P1 a³b² / 3EI(3a + b)² = 16/147, and the same with a and b swapped.
+            var single = ui.Open<Frm0805>("公式", "両端固定梁", "0805");
+            foreach (var (a, b) in new[] { ("2", "1"), ("1", "2") })
+            {
+                Calc(ui, single, ("txtP1", "1"), ("txtl", "3"), ("txta", a), ("txtb", b), ("txtx", "1"), ("txtE", "1"), ("txtI", "1"));
+                Assert.Equal("0.11", Shown(single, 9));
+            }
+
+            // Centre-peaked triangle: past midspan the shear mirrors the left half, Q(x) = −Q(l − x).
+            var triangle = ui.Open<Frm0810>("公式", "両端固定梁", "0810");
+            Calc(ui, triangle, ("txtP1", "1"), ("txtl", "100"), ("txtx", "75"), ("txtE", "1"), ("txtI", "1"));
+            Assert.Contains(@"\def\QX{-18.75}", Report(ui, triangle, "k0810"));
         }
 
         [Fact]

@@ -33,8 +33,8 @@ public class Frm0805 : Frm08
 			// 1, which equals W.
 			RA = (P1 * Math.Pow(b, 2) / Math.Pow(l, 3) * (3 * a + b));
 			RB = (P1 * Math.Pow(a, 2) / Math.Pow(l, 3) * (a + 3 * b));
-			QA = (0);
-			QB = (0);
+			QA = (RA);
+			QB = (-1 * RB);
 			MA = (-1 * (P1 * a * Math.Pow(b, 2) / Math.Pow(l, 2)));
 			MB = (-1 * (P1 * b * Math.Pow(a, 2) / Math.Pow(l, 2)));
 			MC = (2 * P1 * Math.Pow(a, 2) * Math.Pow(b, 2) / Math.Pow(l, 3));
@@ -42,11 +42,11 @@ public class Frm0805 : Frm08
 			// The formula for the largest deflection depends on which of a and b is longer.
 			if (a > b)
 			{
-				deltaM = (2 * P1 * Math.Pow(a, 3) * Math.Pow(b, 2) / (3 * E * I * Math.Pow(a + 3 * b, 2)));
+				deltaM = (2 * P1 * Math.Pow(a, 3) * Math.Pow(b, 2) / (3 * E * I * Math.Pow(3 * a + b, 2)));
 			}
 			else
 			{
-				deltaM = (2 * P1 * Math.Pow(a, 2) * Math.Pow(b, 3) / (3 * E * I * Math.Pow(a * 3 + b, 2)));
+				deltaM = (2 * P1 * Math.Pow(a, 2) * Math.Pow(b, 3) / (3 * E * I * Math.Pow(a + 3 * b, 2)));
 			}
 			x1 = (0);
 			deltaX = (0);

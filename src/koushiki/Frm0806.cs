@@ -31,8 +31,8 @@ public class Frm0806 : Frm08
 			W = (2 * P1);
 			RA = (P1);
 			RB = (P1);
-			QA = (0);
-			QB = (0);
+			QA = (RA);
+			QB = (-1 * RB);
 			// By symmetry the end moments are the same.
 			MA = (-1 * (P1 * a * (l - a)) / l);
 			MB = (-1 * (P1 * a * (l - a)) / l);

@@ -39,8 +39,8 @@ public class Frm0807 : Frm08
 			W = (n - 1) * P1;
 			RA = (n - 1) * P1 / 2;
 			RB = (n - 1) * P1 / 2;
-			QA = (0);
-			QB = (0);
+			QA = (RA);
+			QB = (-1 * RB);
 			MA = (-1 * ((Math.Pow(n, 2) - 1) / (12 * n)) * (P1 * l));
 			MB = (-1 * ((Math.Pow(n, 2) - 1) / (12 * n)) * (P1 * l));
 			MC = ((Math.Pow(n, 2) - 1) / (24 * n) * (P1 * l));

@@ -33,15 +33,15 @@ public class Frm0810 : Frm08
 			RB = (P1 * l / 4);
 			QA = (P1 * l / 4);
 			QB = (-1 * (P1 * l) / 4);
-			// The shear formula is evaluated only for x < l/2. It starts at QA when x = 0 and
-			// reaches 0 at midspan. Any x ≥ l/2 gives 0.
+			// The shear starts at QA when x = 0 and reaches 0 at midspan. Beyond it, it mirrors
+			// the left half with the opposite sign, down to QB at x = l.
 			if (x < l / 2)
 			{
 				QX = (P1 * l * (0.25 - Math.Pow(x, 2) / Math.Pow(l, 2)));
 			}
 			else
 			{
-				QX = (0);
+				QX = (-1 * P1 * l * (0.25 - Math.Pow(l - x, 2) / Math.Pow(l, 2)));
 			}
 
 			MA = (-1 * (5 * P1 * Math.Pow(l, 2) / 96));

@@ -20,20 +20,22 @@ public class Frm0709 : Frm07 {
         if (SetInputData()) {
             FbSetData();
             W = P1 * b / 2;
-            RA = P1 * b / (40 * Math.Pow(l, 3)) * (5 * a * (Math.Pow(b, 2) + 4 * b * c + 6 * Math.Pow(c, 2)) + (4 * Math.Pow(b , 3) + 5 * Math.Pow(b , 2) * c + 10 * b * Math.Pow(c , 2) + 5 * Math.Pow(c , 3)));
+            RA = P1 * b / (40 * Math.Pow(l, 3)) * (5 * a * (Math.Pow(b, 2) + 4 * b * c + 6 * Math.Pow(c, 2)) + (4 * Math.Pow(b , 3) + 20 * Math.Pow(b , 2) * c + 40 * b * Math.Pow(c , 2) + 20 * Math.Pow(c , 3)));
             // RB is taken as the remainder, so RA + RB always equals W = P1*b/2.
             RB = P1 * b / 2 - RA;
-            QA = 0;
-            QB = 0;
+            QA = RA;
+            QB = -1 * RB;
             QX = 0;
             // The load term is W times its lever arm c + b/3 about B. That lever arm puts the load
             // rising from zero at a to P1 at a + b, the same shape as in MX.
             MB = RA * l - P1 * b / 6 * (b + 3 * c);
             MC = 0;
             x0 = 0;
-            // MX is assigned only for x strictly between a and a + b.
+            // MX is given only for x strictly between a and a + b; elsewhere it is 0.
             if (a < x && x < a + b)
                 MX = RA * x - P1 * Math.Pow(x - a, 3) / (6 * b);
+            else
+                MX = 0;
             MD = 0;
             thetaA = RA * Math.Pow(l, 2) / (2 * E * I) - P1 * b / (24 * E * I) * (Math.Pow(b, 2) + 4 * b * c + 6 * Math.Pow(c, 2));
             thetaB = 0;
@@ -44,13 +46,13 @@ public class Frm0709 : Frm07 {
             // Scans the loaded segment in steps of 1 from a; a + b itself is never tried. deltaM
             // starts at 0, so x1 is assigned only when a positive value is found.
             for (var i = a; i < a + b; i++) {
-                buff = P1 * b / (120 * E * I) * (5 * (Math.Pow(b, 2) + 4 * b * c + 6 * Math.Pow(c, 2)) * i - Math.Pow(i - a, 5) / Math.Pow(b, 2)) + RA / (6 * E * I) * (Math.Pow(i, 3) - 3 * Math.Pow(b, 2) * i);
+                buff = -P1 * b / (120 * E * I) * (5 * (Math.Pow(b, 2) + 4 * b * c + 6 * Math.Pow(c, 2)) * i - Math.Pow(i - a, 5) / Math.Pow(b, 2)) - RA / (6 * E * I) * (Math.Pow(i, 3) - 3 * Math.Pow(l, 2) * i);
                 if (deltaM < buff) {
                     deltaM = buff;
                     x1 = i;
                 }
             }
-            deltaX = P1 * b / (120 * E * I) * (5 * (Math.Pow(b, 2) + 4 * b * c + 6 * Math.Pow(c, 2)) * x - Math.Pow(x - a, 5) / Math.Pow(b, 2)) + RA / (6 * E * I) * (Math.Pow(x, 3) - 3 * Math.Pow(b, 2) * x);
+            deltaX = -P1 * b / (120 * E * I) * (5 * (Math.Pow(b, 2) + 4 * b * c + 6 * Math.Pow(c, 2)) * x - (Math.Pow(Math.Max(x - a, 0), 5) - Math.Pow(Math.Max(x - a - b, 0), 5) - 5 * b * Math.Pow(Math.Max(x - a - b, 0), 4)) / Math.Pow(b, 2)) - RA / (6 * E * I) * (Math.Pow(x, 3) - 3 * Math.Pow(l, 2) * x);
             SetViewCalcedData();
             btnOutput.Enabled = true;
         }

@@ -22,8 +22,8 @@ public class Frm0710 : Frm07 {
             W = P1 * b / 2;
             RA = P1 * b / (40 * Math.Pow(l, 3)) * (5 * a * (3 * Math.Pow(b, 2) + 8 * b * c + 6 * Math.Pow(c, 2)) + (11 * Math.Pow(b , 3) + 40 * Math.Pow(b , 2) * c + 50 * b * Math.Pow(c , 2) + 20 * Math.Pow(c , 3)));
             RB =  P1 * b / 2 - RA;
-            QA = 0;
-            QB = 0;
+            QA = RA;
+            QB = -1 * RB;
             QX = 0;
             // The lever arm is c + 2b/3 about B, so the load falls from P1 at a to zero at a + b.
             MB = RA * l - P1 * b / 6 * (2 * b + 3 * c);

@@ -28,7 +28,7 @@ public class Frm0712 : Frm07 {
             QA = 47 * P1 * l / 256;
             QB = -1 * (81 * P1 * l / 256);
             QX = 0;
-            MB = 17 * P1 * Math.Pow(l, 2) / 256;
+            MB = -1 * (17 * P1 * Math.Pow(l, 2) / 256);
             MM = (0 - 0 * Math.Sqrt(0)) * (P1 * Math.Pow(l, 2));
             x0 = (int) ((0.5 - Math.Sqrt(0)) * l);
             MX = 0;

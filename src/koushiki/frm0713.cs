@@ -21,8 +21,8 @@ public class Frm0713 : Frm07 {
             W = P1 * b;
             RA = P1 * b / (8 * Math.Pow(l, 3)) * (4 * l * (3 * c * (b + c) + Math.Pow(b, 2)) - 2 * Math.Pow(c, 2) * (3 * b + 2 * c) - Math.Pow(b, 2) * (b + 4 * c));
             RB = P1 * b - RA;
-            QA = 0;
-            QB = 0;
+            QA = RA;
+            QB = -1 * RB;
             QX = 0;
             // The load term is W times the lever arm c + b/2 about B. With P1 = 2, b = 3 and c =
             // 1, this is 6 × 2.5 = 15.
@@ -39,13 +39,13 @@ public class Frm0713 : Frm07 {
             // Samples the loaded segment in unit steps from a, excluding a + b. deltaM starts at
             // 0, so only a positive value can set x1.
             for (var i = a; i < a + b; i++) {
-                buff = P1 * b / (6 * E * I) * ((3 * c * (c + b) + Math.Pow(b, 2)) * i - Math.Pow(i - a, 4) / (4 * b)) - RA / (6 * E * I) * (Math.Pow(i, 2) - 3 * Math.Pow(l, 2) * i);
+                buff = -P1 * b / (6 * E * I) * ((3 * c * (c + b) + Math.Pow(b, 2)) * i - Math.Pow(i - a, 4) / (4 * b)) - RA / (6 * E * I) * (Math.Pow(i, 3) - 3 * Math.Pow(l, 2) * i);
                 if (deltaM < buff) {
                     deltaM = buff;
                     x1 = i;
                 }
             }
-            deltaX = P1 * b / (6 * E * I) * ((3 * c * (c + b) + Math.Pow(b, 2)) * x - Math.Pow(x - a, 4) / (4 * b)) - RA / (6 * E * I) * (Math.Pow(x, 2) - 3 * Math.Pow(l, 2) * x);
+            deltaX = -P1 * b / (6 * E * I) * ((3 * c * (c + b) + Math.Pow(b, 2)) * x - (Math.Pow(Math.Max(x - a, 0), 4) - Math.Pow(Math.Max(x - a - b, 0), 4)) / (4 * b)) - RA / (6 * E * I) * (Math.Pow(x, 3) - 3 * Math.Pow(l, 2) * x);
             SetViewCalcedData();
             btnOutput.Enabled = true;
         }
