@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using kasetsu.buzai;
@@ -49,14 +50,14 @@ namespace kasetsu.Tests
                 {
                     tabs.SelectedIndex = i;
                     ui.Pump();
-                    // Delete keeps the first kotei[tabAshiba index] rows (with 建枠 selected, 3 on the other
-                    // tabs), so each table holds them and an added row can go; 足場材 (1) shows a category.
-                    int kept = inner != "tabAshiba" ? kotei[0] : i == 1 ? 1 : kotei[i];
+                    // Delete keeps the first kotei[tab] rows (the formwork tabs from 6, the steel tabs from 16),
+                    // so each table holds them and an added row can go; 足場材 (1) shows a category.
+                    int kept = inner == "tabAshiba" ? (i == 1 ? 1 : kotei[i]) : kotei[(inner == "tabKouzai" ? 16 : 6) + i];
                     Assert.All(Grids(tabs.SelectedTab), g => Assert.True(g.Rows.Count >= kept, tabs.SelectedTab.Text));
                 }
             }
             var h = Grid(frm, "hDataGridView");
-            Assert.Equal(4, h.Rows.Count);
+            Assert.Equal(55, h.Rows.Count);
             Assert.Equal("H-150×150×7×10", h[1, 0].Value);
             Assert.Equal(150.0, h[2, 0].Value);
             Assert.Equal(39.65, h[6, 0].Value);
@@ -121,8 +122,31 @@ namespace kasetsu.Tests
             frm.Close();
             ui.Pump();
 
-            Assert.Equal(3, Grid(ui.Open<FrmBuzai>("部材"), "tATEWAKUDataGridView").Rows.Count);
+            frm = ui.Open<FrmBuzai>("部材");
+            Assert.Equal(3, Grid(frm, "tATEWAKUDataGridView").Rows.Count);
             Assert.Null(SavedFrame(4));
+
+            // the other groups keep their own fixed rows, whichever scaffold tab was left open:
+            // an added せき板 row goes (and the grid takes the next click), the 53rd H section stays
+            Ui.Find<TabControl>(frm, "tabAshiba").SelectedIndex = 1;
+            var tabBuzai = Ui.Find<TabControl>(frm, "tabBuzai");
+            tabBuzai.SelectedIndex = 1;
+            ui.Pump();
+            var board = Grid(frm, "sEKIITADataGridView");
+            board.CurrentCell = board[1, 3];
+            ui.Click(frm, "tsBtnInsert");
+            ui.Type(board, 1, 4, "合板 24mm");
+            ui.Click(frm, "tsBtnDelete");
+            Assert.Contains("合板 24mmを削除しますか?", ui.Messages.Last());
+            Assert.Equal(4, DB.DbSekiita.Count);
+            board.CurrentCell = board[1, 0];
+            tabBuzai.SelectedIndex = 2;
+            ui.Pump();
+            var h = Grid(frm, "hDataGridView");
+            h.CurrentCell = h[1, 52];
+            ui.Click(frm, "tsBtnDelete");
+            Assert.Contains("既存データの削除はできません", ui.Messages.Last());
+            Assert.Equal(55, h.Rows.Count);
         }
 
         [Fact]
@@ -166,6 +190,15 @@ namespace kasetsu.Tests
             using var ui = new Ui();
             var frm = ui.Open<FrmBuzai>("部材");
             ui.Type(Grid(frm, "tATEWAKUDataGridView"), 2, 0, "171");
+            // with the catalogue file gone the save fails: it is not reported as saved and the screen stays open
+            File.Move("Buzai.db", "Buzai.db.away");
+            ui.Click(frm, "tsBtnSave");
+            ui.Click(frm, "tsBtnSaveClose");
+            Assert.Equal(2, ui.Messages.Count);
+            Assert.All(ui.Messages, m => Assert.Contains("An error occurred while updating the entries", m));
+            Assert.False(frm.IsDisposed);
+            File.Delete("Buzai.db");
+            File.Move("Buzai.db.away", "Buzai.db");
             ui.Click(frm, "tsBtnSaveClose");
             Assert.True(frm.IsDisposed);
             Assert.Equal(171.0, SavedFrame(1)!.W);

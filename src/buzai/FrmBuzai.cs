@@ -12,8 +12,9 @@ namespace kasetsu.buzai
     public partial class FrmBuzai : Form
     {
         /// <summary>
-        /// There is one entry per index of tabAshiba.SelectedIndex, as used by the delete handler.
-        /// Each value is the number of leading rows that delete refuses to remove.
+        /// There is one entry per grid, as the delete handler indexes it: tabAshiba.SelectedIndex,
+        /// 6 + tabContorolKata.SelectedIndex, 16 + tabKouzai.SelectedIndex. Each value is the
+        /// number of leading rows that delete refuses to remove.
         /// </summary>
         private readonly int[] kotei = new int[23] { 3, 30, 3, 6, 6, 14, 4, 7, 10, 4, 2, 5, 1, 1, 1, 3, 53, 5, 39, 16, 5, 0, 5 };
         private readonly bool[] changed = new bool[23];
@@ -71,9 +72,8 @@ namespace kasetsu.buzai
         private void FrmBuzai_Shown(object sender, EventArgs e)
         {
             this.tabAshiba.SelectedIndex = 0;
-            // This needs at least one row in the scaffold list. With an empty list, Rows[0]
-            // throws.
-            this.aSHIBALISTDataGridView.CurrentCell = this.aSHIBALISTDataGridView.Rows[0].Cells[1];
+            // The first scaffold category is selected when the list has one.
+            if (this.aSHIBALISTDataGridView.RowCount > 0) this.aSHIBALISTDataGridView.CurrentCell = this.aSHIBALISTDataGridView.Rows[0].Cells[1];
 
             // IsLoad is cleared only after CurrentCell is set above. The CurrentCellChanged raised
             // by that assignment is therefore ignored and does not filter the parts grid before
@@ -117,13 +117,12 @@ namespace kasetsu.buzai
 
         private void TsBtnSave_Click(object sender, EventArgs e)
         {
-            Save_Data();
-            ClsMes.SaveOK();
+            if (Save_Data()) ClsMes.SaveOK();
         }
 
         private void TsBtnSaveClose_Click(object sender, EventArgs e)
         {
-            Save_Data();
+            if (!Save_Data()) return;
             ClsMes.SaveOK();
             // Close raises FormClosing, which calls Save_Data a second time after the save above.
             this.Close();
@@ -132,7 +131,7 @@ namespace kasetsu.buzai
         /// <summary>
         /// データベースに保存
         /// </summary>
-        private void Save_Data()
+        private bool Save_Data()
         {
             try
             {
@@ -536,10 +535,12 @@ namespace kasetsu.buzai
             }
             catch (Exception ex)
             {
-                // Errors are shown and never thrown again. Callers therefore always continue after
-                // Save_Data, whether the save worked or not.
+                // Errors are shown and never thrown again; the result tells the callers whether the
+                // save worked.
                 ClsMes.Exclamation(ex.Message);
+                return false;
             }
+            return true;
         }
 
         /// <summary>
@@ -723,7 +724,7 @@ namespace kasetsu.buzai
             try
             {
                 // 既存の行の場合は終了
-                if (ActDGV().CurrentCell.RowIndex < this.kotei[this.tabAshiba.SelectedIndex])
+                if (ActDGV().CurrentCell.RowIndex < this.kotei[this.tabBuzai.SelectedIndex == 0 ? this.tabAshiba.SelectedIndex : this.tabBuzai.SelectedIndex == 1 ? 6 + this.tabContorolKata.SelectedIndex : 16 + this.tabKouzai.SelectedIndex])
                 {
                     ClsMes.Exclamation("既存データの削除はできません");
                     return;
@@ -738,8 +739,10 @@ namespace kasetsu.buzai
                     // A bound row leaves its collection through the binding source (under Mono,
                     // Rows.RemoveAt leaves the bound collection as it was), and a row already
                     // saved is deleted from the file at the next save, since Save_Data only adds
-                    // and updates the rows still in the collections.
-                    if (ActDGV().DataSource is BindingSource source) source.Remove(row);
+                    // and updates the rows still in the collections. The current cell is cleared
+                    // first: under Mono a grid with a new-row line keeps it on the removed row, and
+                    // the next click then throws.
+                    if (ActDGV().DataSource is BindingSource source) { ActDGV().CurrentCell = null; source.Remove(row); }
                     else ActDGV().Rows.RemoveAt(ActDGV().CurrentCell.RowIndex);
                     if (DB.DbContext != null && DB.DbContext.Entry(row).State != EntityState.Detached) DB.DbContext.Remove(row);
                     // The delete button is turned off once the grid has no rows left.
