@@ -15,7 +15,7 @@ namespace kasetsu.ashiba
             {
                 return;
             }
-            bool flag = true;
+            bool isSafe = true;
             // This chained assignment zeroes both load sums, so a repeated click does not add onto
             // the previous totals.
             this.m_Ashi.W_DeadSum = (this.m_W_dead[0] = 0.0);
@@ -25,21 +25,21 @@ namespace kasetsu.ashiba
             {
                 // InvariantInfo expects '.' as the decimal point whatever the Windows culture is.
                 // A null cell converts to 0, and non-numeric text throws.
-                double num = Convert.ToDouble(this.dataGridView1[1, i].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
-                int value = Convert.ToInt32(this.dataGridView1[3, i].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
-                int value2 = Convert.ToInt32(this.dataGridView1[4, i].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
+                double unitWeight = Convert.ToDouble(this.dataGridView1[1, i].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
+                int quantity = Convert.ToInt32(this.dataGridView1[3, i].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
+                int layers = Convert.ToInt32(this.dataGridView1[4, i].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
                 // Each row contributes column1 × column3 × column4. For example, 12.5 × 2 × 3 =
                 // 75.
-                double num2 = num * (double)value * (double)value2;
-                this.m_Ashi.W_DeadSum += num2;
+                double weight = unitWeight * quantity * layers;
+                this.m_Ashi.W_DeadSum += weight;
             }
             for (int j = 0; j < rowCount2; j++)
             {
-                double num3 = Convert.ToDouble(this.dataGridView2[1, j].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
-                int value3 = Convert.ToInt32(this.dataGridView2[3, j].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
-                int value4 = Convert.ToInt32(this.dataGridView2[4, j].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
-                double num4 = num3 * (double)value3 * (double)value4;
-                this.m_W_dead[0] += num4;
+                double unitWeight2 = Convert.ToDouble(this.dataGridView2[1, j].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
+                int quantity2 = Convert.ToInt32(this.dataGridView2[3, j].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
+                int layers2 = Convert.ToInt32(this.dataGridView2[4, j].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
+                double weight2 = unitWeight2 * quantity2 * layers2;
+                this.m_W_dead[0] += weight2;
             }
             // Only these two base values select a reduction table. Any other base value, or a jack
             // base above 350, leaves W_Fc2_Permissibleload as it was.
@@ -110,8 +110,7 @@ namespace kasetsu.ashiba
             {
                 // A pattern outside 6–10 leaves M[2] and Q[2] holding whatever they had before
                 // this click. The same applies to 1–5 in the other branch.
-                int num5 = this.modelPatten;
-                switch (num5)
+                switch (this.modelPatten)
                 {
                     case 6:
                         {
@@ -158,7 +157,7 @@ namespace kasetsu.ashiba
                 {
                     this.m_judge[0].Sign = "＞";
                     this.m_judge[0].Result = "ＮＧ!!";
-                    flag = false;
+                    isSafe = false;
                 }
                 this.m_Calc[0].Q[1] = this.m_Calc[0].P[1] * this.m_Calc[0].Length / 2.0;
                 this.m_Calc[0].Q[0] = this.m_Calc[0].Q[1] + this.m_Calc[0].Q[2];
@@ -171,7 +170,7 @@ namespace kasetsu.ashiba
                 {
                     this.m_judge[1].Sign = "＞";
                     this.m_judge[1].Result = "ＮＧ!!";
-                    flag = false;
+                    isSafe = false;
                 }
             }
             else if (!this.IsBeam)
@@ -211,8 +210,7 @@ namespace kasetsu.ashiba
                 // The ×1000 puts Fb on the same scale as Ft[0], Fs[0] and the rounded sigma values
                 // it is compared with.
                 this.m_Calc[0].Fb[0] = this.m_Calc[0].Fb[3] * 1000.0;
-                int num6 = this.modelPatten;
-                switch (num6)
+                switch (this.modelPatten)
                 {
                     case 1:
                         {
@@ -257,7 +255,7 @@ namespace kasetsu.ashiba
                 {
                     this.m_judge[0].Sign = "＞";
                     this.m_judge[0].Result = "ＮＧ!!";
-                    flag = false;
+                    isSafe = false;
                 }
                 this.m_Calc[0].Q[1] = Math.Round(this.m_Calc[0].P[1] * this.m_Calc[0].Length / 2.0, 0);
                 this.m_Calc[0].Q[0] = this.m_Calc[0].Q[1] + this.m_Calc[0].Q[2];
@@ -275,7 +273,7 @@ namespace kasetsu.ashiba
                 {
                     this.m_judge[1].Sign = "＞";
                     this.m_judge[1].Result = "ＮＧ!!";
-                    flag = false;
+                    isSafe = false;
                 }
             }
             this.m_Calc[1].Ft[1] = Math.Round((double)this.m_Consider[1].F / 1.5, 2);
@@ -322,29 +320,29 @@ namespace kasetsu.ashiba
             }
             else if (this.m_Consider[0].Num == 3.0)
             {
-                double num7 = this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1] / 2.0;
-                double num8 = this.m_LBeam_AshibaDimension[2] + this.m_LBeam_AshibaDimension[1] / 2.0;
-                double num9 = this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1];
+                double x1 = this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1] / 2.0;
+                double y1 = this.m_LBeam_AshibaDimension[2] + this.m_LBeam_AshibaDimension[1] / 2.0;
+                double x2 = this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1];
                 this.m_Calc[1].M[2] = Math.Round(this.m_Calc[1].P[0] * (3.0 * this.m_LBeam_AshibaDimension[0] + 1.5 * this.m_LBeam_AshibaDimension[1]), 0);
                 this.m_Calc[1].Q[2] = 3.0 * this.m_Calc[1].P[0];
-                this.m_Calc[1].delta = this.m_Calc[1].P[0] / (6.0 * (double)this.m_Consider[1].E * this.m_Consider[1].Iy) * (2.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 2.0) * (this.m_LBeam_AshibaDimension[2] + this.m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(num7, 3.0) + 3.0 * Math.Pow(num7, 2.0) * num8 + 2.0 * Math.Pow(num9, 3.0) + 3.0 * Math.Pow(num9, 2.0) * this.m_LBeam_AshibaDimension[2]);
+                this.m_Calc[1].delta = this.m_Calc[1].P[0] / (6.0 * (double)this.m_Consider[1].E * this.m_Consider[1].Iy) * (2.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 2.0) * (this.m_LBeam_AshibaDimension[2] + this.m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(x1, 3.0) + 3.0 * Math.Pow(x1, 2.0) * y1 + 2.0 * Math.Pow(x2, 3.0) + 3.0 * Math.Pow(x2, 2.0) * this.m_LBeam_AshibaDimension[2]);
                 this.m_TEXFileForPicture[2] = "P(3a+1.5b)";
                 this.m_TEXFileForPicture[3] = "3P";
                 this.m_TEXFileForPicture[4] = "haribeam_d3.tex";
             }
             else
             {
-                double num10 = this.m_LBeam_AshibaDimension[0];
-                double num11 = this.m_LBeam_AshibaDimension[1] + this.m_LBeam_AshibaDimension[2];
-                double num12 = this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1] / 3.0;
-                double num13 = this.m_LBeam_AshibaDimension[2] + 2.0 * this.m_LBeam_AshibaDimension[1] / 3.0;
-                double num14 = this.m_LBeam_AshibaDimension[0] + 2.0 * this.m_LBeam_AshibaDimension[1] / 3.0;
-                double num15 = this.m_LBeam_AshibaDimension[2] + this.m_LBeam_AshibaDimension[1] / 3.0;
-                double num16 = this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1];
-                double num17 = this.m_LBeam_AshibaDimension[2];
+                double x1 = this.m_LBeam_AshibaDimension[0];
+                double y1 = this.m_LBeam_AshibaDimension[1] + this.m_LBeam_AshibaDimension[2];
+                double x2 = this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1] / 3.0;
+                double y2 = this.m_LBeam_AshibaDimension[2] + 2.0 * this.m_LBeam_AshibaDimension[1] / 3.0;
+                double x3 = this.m_LBeam_AshibaDimension[0] + 2.0 * this.m_LBeam_AshibaDimension[1] / 3.0;
+                double y3 = this.m_LBeam_AshibaDimension[2] + this.m_LBeam_AshibaDimension[1] / 3.0;
+                double x4 = this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1];
+                double y4 = this.m_LBeam_AshibaDimension[2];
                 this.m_Calc[1].M[2] = Math.Round(this.m_Calc[1].P[0] * (4.0 * this.m_LBeam_AshibaDimension[0] + 2.0 * this.m_LBeam_AshibaDimension[1]), 0);
                 this.m_Calc[1].Q[2] = 4.0 * this.m_Calc[1].P[0];
-                this.m_Calc[1].delta = this.m_Calc[1].P[0] / (6.0 * (double)this.m_Consider[1].E * this.m_Consider[1].Iy) * (2.0 * Math.Pow(num10, 3.0) + 3.0 * Math.Pow(num10, 2.0) * num11 + 2.0 * Math.Pow(num12, 3.0) + 3.0 * Math.Pow(num12, 2.0) * num13 + 2.0 * Math.Pow(num14, 3.0) + 3.0 * Math.Pow(num14, 2.0) * num15 + 2.0 * Math.Pow(num16, 3.0) + 3.0 * Math.Pow(num16, 2.0) * num17);
+                this.m_Calc[1].delta = this.m_Calc[1].P[0] / (6.0 * (double)this.m_Consider[1].E * this.m_Consider[1].Iy) * (2.0 * Math.Pow(x1, 3.0) + 3.0 * Math.Pow(x1, 2.0) * y1 + 2.0 * Math.Pow(x2, 3.0) + 3.0 * Math.Pow(x2, 2.0) * y2 + 2.0 * Math.Pow(x3, 3.0) + 3.0 * Math.Pow(x3, 2.0) * y3 + 2.0 * Math.Pow(x4, 3.0) + 3.0 * Math.Pow(x4, 2.0) * y4);
                 this.m_TEXFileForPicture[2] = "P(4a+2b)";
                 this.m_TEXFileForPicture[3] = "4P";
                 this.m_TEXFileForPicture[4] = "haribeam_d4.tex";
@@ -361,7 +359,7 @@ namespace kasetsu.ashiba
             {
                 this.m_judge[2].Sign = "＞";
                 this.m_judge[2].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
             this.m_Calc[1].Q[1] = this.m_Calc[1].P[1] * this.m_Calc[1].Length;
             this.m_Calc[1].Q[0] = this.m_Calc[1].Q[1] + this.m_Calc[1].Q[2];
@@ -377,7 +375,7 @@ namespace kasetsu.ashiba
             {
                 this.m_judge[3].Sign = "＞";
                 this.m_judge[3].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
             // m_Calc[0].delta is reused to hold the outrigger's uniform-load tip deflection
             // wL⁴/(8EI). It overwrites any earlier value before the point-load deflection is added
@@ -396,7 +394,7 @@ namespace kasetsu.ashiba
             {
                 this.m_judge[4].Sign = "＞";
                 this.m_judge[4].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
             // m_Consider[2].H is reused as the lever arm H − t2 between the flange centres. The
             // flange force is M over that arm, and the stress is the force over the flange area.
@@ -413,7 +411,7 @@ namespace kasetsu.ashiba
             {
                 this.m_judge[5].Sign = "＞";
                 this.m_judge[5].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
             // Weld size s = 1.3√t from plate thickness m_Consider[4].t1. With t=16, s=5.2.
             this.siss = 1.3 * Math.Sqrt(this.m_Consider[4].t1);
@@ -433,7 +431,7 @@ namespace kasetsu.ashiba
             {
                 this.m_judge[6].Sign = "＞";
                 this.m_judge[6].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
             // The m_Calc[3] values read here are not assigned in this method before use.
             this.m_Calc[2].Q[0] = Math.Round(this.m_Calc[1].Q[0] / this.m_Consider[3].Num, 0);
@@ -448,7 +446,7 @@ namespace kasetsu.ashiba
             {
                 this.m_judge[7].Sign = "＞";
                 this.m_judge[7].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
             // With m_Consider[3].H=10 and m_Consider[1].H=30, anj = 5 + 20 = 25.
             this.anj = Math.Round((double)this.m_Consider[3].H / 2.0 + (double)this.m_Consider[1].H * 2.0 / 3.0, 1);
@@ -475,10 +473,10 @@ namespace kasetsu.ashiba
             {
                 this.m_judge[8].Sign = "＞";
                 this.m_judge[8].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
             // In the other branch m_judge[9] is not assigned, so lbl09 keeps its previous Result
-            // and the overall flag is unaffected.
+            // and isSafe is unaffected.
             if (this.IsBoltReadyMade)
             {
                 if (this.anT < this.anFk)
@@ -490,7 +488,7 @@ namespace kasetsu.ashiba
                 {
                     this.m_judge[9].Sign = "＞";
                     this.m_judge[9].Result = "ＮＧ!!";
-                    flag = false;
+                    isSafe = false;
                 }
             }
             else
@@ -513,7 +511,7 @@ namespace kasetsu.ashiba
             {
                 this.m_judge[10].Sign = "＞";
                 this.m_judge[10].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
             this.m_Calc[4].M[0] = Math.Round(this.anT * this.m_Calc[0].BPL_length, 0);
             // Z = b·t²/6. With b=100 and t=16, this gives 4266.67. M[0] uses m_Calc[0].BPL_length
@@ -531,7 +529,7 @@ namespace kasetsu.ashiba
             {
                 this.m_judge[11].Sign = "＞";
                 this.m_judge[11].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
             this.m_Calc[6].sigma_Max = Math.Round(this.m_Calc[4].sigma_Max * (2.0 * this.m_Calc[1].BPL_length / (double)this.m_Consider[4].H), 0);
             this.m_Calc[4].M[1] = Math.Round(0.5 * this.m_Calc[4].sigma_Max * Math.Pow(this.m_Calc[1].BPL_length, 2.0) + 0.0 / 2.0 * (this.m_Calc[6].sigma_Max - this.m_Calc[4].sigma_Max) * Math.Pow(this.m_Calc[1].BPL_length, 2.0), 0);
@@ -546,10 +544,10 @@ namespace kasetsu.ashiba
             {
                 this.m_judge[12].Sign = "＞";
                 this.m_judge[12].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
-            // The flag stays true only if every check assigned in this run gave OK.
-            if (flag)
+            // isSafe stays true only if every check assigned in this run gave OK.
+            if (isSafe)
             {
                 this.m_Result = "桁材及び張出し材の安全性が確認された。";
             }
