@@ -18,39 +18,39 @@ namespace kasetsu.ashiba
         {
             if( SetInputData()){
 
-                bool sw = true;
+                bool isSafe = true;
                 // Both dead-load sums are reset before accumulating, so pressing Calc again does
                 // not add onto the previous run's totals.
                 m_Ashi.W_DeadSum = m_W_dead[0] = 0;
 
-                int Count1 = dataGridView1.Rows.Count;
-                int Count2 = dataGridView2.Rows.Count;
-                double Over;
-                double wl;
-                double wl2;
+                int rowCount = dataGridView1.Rows.Count;
+                int rowCount2 = dataGridView2.Rows.Count;
+                double unitWeight;
+                double weight;
+                double weight2;
 
-                double num1,num2;
-                double num3,num4;
+                double quantity,layers;
+                double quantity2,layers2;
 
-                for(int ii=0; ii<Count1; ii++ ){
+                for(int ii=0; ii<rowCount; ii++ ){
                     // Each row contributes column 1 times the counts in columns 3 and 4, e.g. 12.5
                     // × 4 × 2 = 100. Cells are parsed with the invariant culture, so a decimal
                     // point is expected whatever the Windows locale. A null cell counts as zero,
                     // and text that does not parse throws out of the handler.
-                    Over = Convert.ToDouble(dataGridView1[1, ii].Value,System.Globalization.NumberFormatInfo.InvariantInfo);
-                    num1=Convert.ToInt32(dataGridView1[3, ii].Value,System.Globalization.NumberFormatInfo.InvariantInfo);
-                    num2=Convert.ToInt32(dataGridView1[4, ii].Value,System.Globalization.NumberFormatInfo.InvariantInfo);
-                    wl = Over * num1 * num2;
-                    m_Ashi.W_DeadSum += wl;
+                    unitWeight = Convert.ToDouble(dataGridView1[1, ii].Value,System.Globalization.NumberFormatInfo.InvariantInfo);
+                    quantity=Convert.ToInt32(dataGridView1[3, ii].Value,System.Globalization.NumberFormatInfo.InvariantInfo);
+                    layers=Convert.ToInt32(dataGridView1[4, ii].Value,System.Globalization.NumberFormatInfo.InvariantInfo);
+                    weight = unitWeight * quantity * layers;
+                    m_Ashi.W_DeadSum += weight;
                 }
                 // The second table goes into m_W_dead[0] only. It joins the per-member load P[0]
                 // but stays out of W_DeadSum and W_MaxSum.
-                for(int jj=0; jj<Count2; jj++ ){
-                    Over = Convert.ToDouble(dataGridView2[1, jj].Value,System.Globalization.NumberFormatInfo.InvariantInfo);
-                    num3 = Convert.ToInt32(dataGridView2[3, jj].Value,System.Globalization.NumberFormatInfo.InvariantInfo);
-                    num4 = Convert.ToInt32(dataGridView2[4, jj].Value,System.Globalization.NumberFormatInfo.InvariantInfo);
-                    wl2 = Over * num3 * num4;
-                    m_W_dead[0] += wl2;
+                for(int jj=0; jj<rowCount2; jj++ ){
+                    unitWeight = Convert.ToDouble(dataGridView2[1, jj].Value,System.Globalization.NumberFormatInfo.InvariantInfo);
+                    quantity2 = Convert.ToInt32(dataGridView2[3, jj].Value,System.Globalization.NumberFormatInfo.InvariantInfo);
+                    layers2 = Convert.ToInt32(dataGridView2[4, jj].Value,System.Globalization.NumberFormatInfo.InvariantInfo);
+                    weight2 = unitWeight * quantity2 * layers2;
+                    m_W_dead[0] += weight2;
                 }
 
                 // The reduced value is set only for these two base values and for H_JackBase up to
@@ -149,7 +149,7 @@ namespace kasetsu.ashiba
                     }else{
                         m_judge[0].Sign = "＞";
                         m_judge[0].Result = "ＮＧ!!";
-                        sw = false;
+                        isSafe = false;
                     }
 
                     m_Calc[0].Q[1] = m_Calc[0].P[1] * m_Calc[0].Length / 2;
@@ -161,7 +161,7 @@ namespace kasetsu.ashiba
                     }else{
                         m_judge[1].Sign = "＞";
                         m_judge[1].Result = "ＮＧ!!";
-                        sw = false;
+                        isSafe = false;
                     }
                 }else if (!IsBeam) {
 
@@ -232,7 +232,7 @@ namespace kasetsu.ashiba
                     }else{
                         m_judge[0].Sign = "＞";
                         m_judge[0].Result = "ＮＧ!!";
-                        sw = false;
+                        isSafe = false;
                     }
 
                     
@@ -251,7 +251,7 @@ namespace kasetsu.ashiba
                     }else{
                         m_judge[1].Sign = "＞";
                         m_judge[1].Result = "ＮＧ!!";
-                        sw = false;
+                        isSafe = false;
                     }
                 }
                 //第5図
@@ -299,34 +299,34 @@ namespace kasetsu.ashiba
                     m_TEXFileForPicture[3] = "2P";
                     m_TEXFileForPicture[4] = "haribeam_d2.tex";
                 }else if(m_Consider[0].Num == 3) {
-                    double dim1 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 2;
-                    double dim2 = m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1] / 2;
-                    double dim3 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1];
+                    double x1 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 2;
+                    double y1 = m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1] / 2;
+                    double x2 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1];
 
                     m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] * (3 * m_LBeam_AshibaDimension[0] + 1.5 * m_LBeam_AshibaDimension[1]),0);
                     m_Calc[1].Q[2] = 3 * m_Calc[1].P[0];
                     m_Calc[1].delta = (m_Calc[1].P[0] / (6 * m_Consider[1].E * m_Consider[1].Iy)) * (2 * Math.Pow(m_LBeam_AshibaDimension[0], 3) + 3 * Math.Pow(m_LBeam_AshibaDimension[0],2) * (m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1] )
-								               + 2 * Math.Pow(dim1, 3) + 3* Math.Pow(dim1, 2) * dim2 + 2 * Math.Pow(dim3,3) + 3* Math.Pow(dim3,2) * m_LBeam_AshibaDimension[2]);
+								               + 2 * Math.Pow(x1, 3) + 3* Math.Pow(x1, 2) * y1 + 2 * Math.Pow(x2,3) + 3* Math.Pow(x2,2) * m_LBeam_AshibaDimension[2]);
                     m_TEXFileForPicture[2] = "P(3a+1.5b)";
                     m_TEXFileForPicture[3] = "3P";
                     m_TEXFileForPicture[4] = "haribeam_d3.tex";
                 }else{
-                    double dim1 = m_LBeam_AshibaDimension[0];
-                    double dim2 = m_LBeam_AshibaDimension[1] + m_LBeam_AshibaDimension[2];
-                    double dim3 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 3;
-                    double dim4 = m_LBeam_AshibaDimension[2] + 2 * m_LBeam_AshibaDimension[1] / 3;
-                    double dim5 = m_LBeam_AshibaDimension[0] + 2 * m_LBeam_AshibaDimension[1] / 3;
-                    double dim6 = m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1]/3;
-                    double dim7 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1];
-                    double dim8 = m_LBeam_AshibaDimension[2];
-                    // Four loads sit at a, a + b/3, a + 2b/3 and a + b. Each dim pair gives one
+                    double x1 = m_LBeam_AshibaDimension[0];
+                    double y1 = m_LBeam_AshibaDimension[1] + m_LBeam_AshibaDimension[2];
+                    double x2 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 3;
+                    double y2 = m_LBeam_AshibaDimension[2] + 2 * m_LBeam_AshibaDimension[1] / 3;
+                    double x3 = m_LBeam_AshibaDimension[0] + 2 * m_LBeam_AshibaDimension[1] / 3;
+                    double y3 = m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1]/3;
+                    double x4 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1];
+                    double y4 = m_LBeam_AshibaDimension[2];
+                    // Four loads sit at a, a + b/3, a + 2b/3 and a + b. Each x, y pair gives one
                     // load's deflection term.
                     m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] * (4 * m_LBeam_AshibaDimension[0] + 2 * m_LBeam_AshibaDimension[1]),0);
                     m_Calc[1].Q[2] = 4 * m_Calc[1].P[0];
-                    m_Calc[1].delta = (m_Calc[1].P[0] / (6 * m_Consider[1].E * m_Consider[1].Iy)) * (2 * Math.Pow(dim1, 3) + 3 * Math.Pow(dim1, 2) * dim2
-				                        + 2 * Math.Pow(dim3, 3) + 3 * Math.Pow(dim3, 2) * dim4
-				                        + 2 * Math.Pow(dim5, 3) + 3 * Math.Pow(dim5, 2) * dim6
-				                        + 2 * Math.Pow(dim7, 3) + 3 * Math.Pow(dim7, 2) * dim8);
+                    m_Calc[1].delta = (m_Calc[1].P[0] / (6 * m_Consider[1].E * m_Consider[1].Iy)) * (2 * Math.Pow(x1, 3) + 3 * Math.Pow(x1, 2) * y1
+				                        + 2 * Math.Pow(x2, 3) + 3 * Math.Pow(x2, 2) * y2
+				                        + 2 * Math.Pow(x3, 3) + 3 * Math.Pow(x3, 2) * y3
+				                        + 2 * Math.Pow(x4, 3) + 3 * Math.Pow(x4, 2) * y4);
                     m_TEXFileForPicture[2] = "P(4a+2b)";
                     m_TEXFileForPicture[3] = "4P";
                     m_TEXFileForPicture[4] = "haribeam_d4.tex";
@@ -342,7 +342,7 @@ namespace kasetsu.ashiba
                 }else{
                     m_judge[2].Sign = "＞";
                     m_judge[2].Result = "ＮＧ!!";
-                    sw = false;
+                    isSafe = false;
                 }
 
                 //4.3.3 せん断力に対する検討
@@ -357,7 +357,7 @@ namespace kasetsu.ashiba
                 }else{
                     m_judge[3].Sign = "＞";
                     m_judge[3].Result = "ＮＧ!!";
-                    sw = false;
+                    isSafe = false;
                 }
                         //第6図　区間（２）の梁のたわみ量
                 m_Calc[0].delta =m_Calc[1].P[1] * Math.Pow(m_Calc[1].Length, 4) / (8 * m_Consider[1].E * m_Consider[1].Iy);
@@ -374,7 +374,7 @@ namespace kasetsu.ashiba
                 }else{
                     m_judge[4].Sign = "＞";
                     m_judge[4].Result = "ＮＧ!!";
-                    sw = false;
+                    isSafe = false;
                 }
 
                 //5.4.2 せん断力のまわりの応力度度（フランジ）
@@ -390,7 +390,7 @@ namespace kasetsu.ashiba
                 }else{
                     m_judge[5].Sign = "＞";
                     m_judge[5].Result = "ＮＧ!!";
-                    sw = false;
+                    isSafe = false;
                 }
 
                 //ウエブのtk2
@@ -408,7 +408,7 @@ namespace kasetsu.ashiba
                 }else{
                     m_judge[6].Sign = "＞";
                     m_judge[6].Result = "ＮＧ!!";
-                    sw = false;
+                    isSafe = false;
                 }
 
                 //ジベルの数による検討
@@ -423,7 +423,7 @@ namespace kasetsu.ashiba
                 }else{
                     m_judge[7].Sign = "＞";
                     m_judge[7].Result = "ＮＧ!!";
-                    sw = false;
+                    isSafe = false;
                 }
                 //6.4.3 フランジ
                 anj = Math.Round(m_Consider[3].H / 2 + m_Consider[1].H * 2 / 3,1);
@@ -446,11 +446,11 @@ namespace kasetsu.ashiba
                 }else{
                     m_judge[8].Sign = "＞";
                     m_judge[8].Result = "ＮＧ!!";
-                    sw = false;
+                    isSafe = false;
                 }
 
                 // Ready-made bolts are judged by comparing anT with anFk. In the welded case only
-                // a required length is computed, and m_judge[9] and sw are left as they were.
+                // a required length is computed, and m_judge[9] and isSafe are left as they were.
                 if(IsBoltReadyMade){
                     if (anT < anFk){
                         m_judge[9].Sign = "＜";
@@ -458,7 +458,7 @@ namespace kasetsu.ashiba
                     }else{
                         m_judge[9].Sign = "＞";
                         m_judge[9].Result = "ＮＧ!!";
-                        sw = false;
+                        isSafe = false;
                     }
 
                 }else {
@@ -483,7 +483,7 @@ namespace kasetsu.ashiba
                 }else{
                     m_judge[10].Sign = "＞";
                     m_judge[10].Result = "ＮＧ!!";
-                    sw = false;
+                    isSafe = false;
                 }
 
                 //張出し材　第10図
@@ -500,7 +500,7 @@ namespace kasetsu.ashiba
                 }else{
                     m_judge[11].Sign = "＞";
                     m_judge[11].Result = "ＮＧ!!";
-                    sw = false;
+                    isSafe = false;
                 }
                 //第11図
                 m_Calc[6].sigma_Max = Math.Round(m_Calc[4].sigma_Max * (2 * m_Calc[1].BPL_length / m_Consider[4].H),0);
@@ -514,11 +514,11 @@ namespace kasetsu.ashiba
                 }else{
                     m_judge[12].Sign = "＞";
                     m_judge[12].Result = "ＮＧ!!";
-                    sw = false;
+                    isSafe = false;
                 }
 
                 // Any single NG from the checks above gives the failing verdict.
-                if(sw){
+                if(isSafe){
                     m_Result = "桁材及び張出し材の安全性が確認された。";
                 }else{
                     m_Result = "桁材及び張出し材の安全性が確認されなかった。再度検討の必要あり!!";
@@ -636,11 +636,11 @@ namespace kasetsu.ashiba
 		}
 		void BtnKeta_Click(object sender, EventArgs e) 
         {
-			using var frm2 = new FrmHariBeam2();
+			using var frmHariBeam2 = new FrmHariBeam2();
 			
 			// The model text changes only when the dialog returns OK.
-			if( frm2.ShowDialog() == DialogResult.OK ){
-				txtModel.Text = Convert.ToString(frm2.Model,System.Globalization.NumberFormatInfo.InvariantInfo);
+			if( frmHariBeam2.ShowDialog() == DialogResult.OK ){
+				txtModel.Text = Convert.ToString(frmHariBeam2.Model,System.Globalization.NumberFormatInfo.InvariantInfo);
 			}
 			
 		}
