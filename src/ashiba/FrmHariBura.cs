@@ -25,18 +25,18 @@ namespace kasetsu.ashiba
 					// whatever the system locale. A null cell counts as 0, and text that is not a
 					// number throws.
 					double unitWeight = Convert.ToDouble(dataGridView1[1, i].Value, NumberFormatInfo.InvariantInfo);
-					int count = Convert.ToInt32(dataGridView1[3, i].Value, NumberFormatInfo.InvariantInfo);
-					int quantity = Convert.ToInt32(dataGridView1[4, i].Value, NumberFormatInfo.InvariantInfo);
-					// Row weight is unit weight × count × quantity, e.g. 12.5 × 4 × 2 = 100.
-					double weight = unitWeight * (double)count * (double)quantity;
+					int quantity = Convert.ToInt32(dataGridView1[3, i].Value, NumberFormatInfo.InvariantInfo);
+					int layers = Convert.ToInt32(dataGridView1[4, i].Value, NumberFormatInfo.InvariantInfo);
+					// Row weight is unit weight × quantity × layers, e.g. 12.5 × 4 × 2 = 100.
+					double weight = unitWeight * quantity * layers;
 					m_Ashi.W_DeadSum += weight;
 				}
 				for (int j = 0; j < rowCount2; j++)
 				{
 					double unitWeight2 = Convert.ToDouble(dataGridView2[1, j].Value, NumberFormatInfo.InvariantInfo);
-					int count2 = Convert.ToInt32(dataGridView2[3, j].Value, NumberFormatInfo.InvariantInfo);
-					int quantity2 = Convert.ToInt32(dataGridView2[4, j].Value, NumberFormatInfo.InvariantInfo);
-					double weight2 = unitWeight2 * (double)count2 * (double)quantity2;
+					int quantity2 = Convert.ToInt32(dataGridView2[3, j].Value, NumberFormatInfo.InvariantInfo);
+					int layers2 = Convert.ToInt32(dataGridView2[4, j].Value, NumberFormatInfo.InvariantInfo);
+					double weight2 = unitWeight2 * quantity2 * layers2;
 					m_W_dead[0] += weight2;
 				}
 				// The permissible load is reduced in steps by jack base height. Above 350, or for

@@ -8,7 +8,7 @@ public partial class FrmHariBuraJi : Form
 {
     /// <summary>
     /// Runs the whole check from the current inputs. Each check writes a sign and OK/NG into its
-    /// m_judge slot and clears flag on NG. The labels and the output button change only after every
+    /// m_judge slot and clears isSafe on NG. The labels and the output button change only after every
     /// step has run, so an exception part-way leaves the previous results on screen.
     /// </summary>
     private void CmdCalc_Click(object sender, EventArgs e)
@@ -19,7 +19,7 @@ public partial class FrmHariBuraJi : Form
         {
             return;
         }
-        bool flag = true;
+        bool isSafe = true;
         // Both accumulators are reset before summing, so clicking again does not add the grid
         // totals a second time.
         m_Ashi.W_DeadSum = (m_W_dead[0] = 0.0);
@@ -27,23 +27,23 @@ public partial class FrmHariBuraJi : Form
         int rowCount2 = dataGridView2.RowCount;
         for (int i = 0; i < rowCount; i++)
         {
-            double num = Convert.ToDouble(dataGridView1[1, i].Value, NumberFormatInfo.InvariantInfo);
-            int num2 = Convert.ToInt32(dataGridView1[3, i].Value, NumberFormatInfo.InvariantInfo);
-            int num3 = Convert.ToInt32(dataGridView1[4, i].Value, NumberFormatInfo.InvariantInfo);
+            double unitWeight = Convert.ToDouble(dataGridView1[1, i].Value, NumberFormatInfo.InvariantInfo);
+            int quantity = Convert.ToInt32(dataGridView1[3, i].Value, NumberFormatInfo.InvariantInfo);
+            int layers = Convert.ToInt32(dataGridView1[4, i].Value, NumberFormatInfo.InvariantInfo);
             // Row load is column 1 × column 3 × column 4. For example, 0.5 × 4 × 2 = 4.0. With the
             // invariant culture the decimal point must be '.', and a null cell converts to 0.
-            double num4 = num * (double)num2 * (double)num3;
-            m_Ashi.W_DeadSum += num4;
+            double weight = unitWeight * quantity * layers;
+            m_Ashi.W_DeadSum += weight;
         }
         for (int j = 0; j < rowCount2; j++)
         {
-            double num5 = Convert.ToDouble(dataGridView2[1, j].Value, NumberFormatInfo.InvariantInfo);
-            int num6 = Convert.ToInt32(dataGridView2[3, j].Value, NumberFormatInfo.InvariantInfo);
-            int num7 = Convert.ToInt32(dataGridView2[4, j].Value, NumberFormatInfo.InvariantInfo);
-            double num8 = num5 * (double)num6 * (double)num7;
+            double unitWeight2 = Convert.ToDouble(dataGridView2[1, j].Value, NumberFormatInfo.InvariantInfo);
+            int quantity2 = Convert.ToInt32(dataGridView2[3, j].Value, NumberFormatInfo.InvariantInfo);
+            int layers2 = Convert.ToInt32(dataGridView2[4, j].Value, NumberFormatInfo.InvariantInfo);
+            double weight2 = unitWeight2 * quantity2 * layers2;
             // The second grid's total is kept apart from W_DeadSum but is still added into the
             // girder point load P[0].
-            m_W_dead[0] += num8;
+            m_W_dead[0] += weight2;
         }
         // This uses exact double equality, so any other base value leaves W_Fc2_Permissibleload
         // unchanged. Tier limits are inclusive (a height of exactly 200 is in the first tier).
@@ -146,7 +146,7 @@ public partial class FrmHariBuraJi : Form
             {
                 m_judge[0].Sign = "＞";
                 m_judge[0].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
             m_Calc[0].Q[1] = m_Calc[0].P[1] * m_Calc[0].Length / 2.0;
             m_Calc[0].Q[0] = m_Calc[0].Q[1] + m_Calc[0].Q[2];
@@ -159,7 +159,7 @@ public partial class FrmHariBuraJi : Form
             {
                 m_judge[1].Sign = "＞";
                 m_judge[1].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
         }
         else if (!IsBeam)
@@ -228,7 +228,7 @@ public partial class FrmHariBuraJi : Form
             {
                 m_judge[0].Sign = "＞";
                 m_judge[0].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
             m_Calc[0].Q[1] = m_Calc[0].P[1] * m_Calc[0].Length / 2.0;
             m_Calc[0].Q[0] = m_Calc[0].Q[1] + m_Calc[0].Q[2];
@@ -245,7 +245,7 @@ public partial class FrmHariBuraJi : Form
             {
                 m_judge[1].Sign = "＞";
                 m_judge[1].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
         }
         m_Calc[1].Ft[1] = Math.Round(m_Consider[1].Fc / 1.5, 2);
@@ -292,29 +292,29 @@ public partial class FrmHariBuraJi : Form
         }
         else if (m_Consider[0].Num == 3.0)
         {
-            double num9 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 2.0;
-            double num10 = m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1] / 2.0;
-            double num11 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1];
+            double x1 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 2.0;
+            double y1 = m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1] / 2.0;
+            double x2 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1];
             m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[1] + m_LBeam_AshibaDimension[2]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2] + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 2.0) * (m_LBeam_AshibaDimension[1] / 2.0 + m_LBeam_AshibaDimension[2])), 0);
             m_Calc[1].Q[2] = Math.Round(1.5 * m_Calc[1].P[0]);
-            m_Calc[1].delta = m_Calc[1].P[0] / (6.0 * m_Consider[1].E * m_Consider[1].Iy) * (2.0 * Math.Pow(m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(m_LBeam_AshibaDimension[0], 2.0) * (m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(num9, 3.0) + 3.0 * Math.Pow(num9, 2.0) * num10 + 2.0 * Math.Pow(num11, 3.0) + 3.0 * Math.Pow(num11, 2.0) * m_LBeam_AshibaDimension[2]);
+            m_Calc[1].delta = m_Calc[1].P[0] / (6.0 * m_Consider[1].E * m_Consider[1].Iy) * (2.0 * Math.Pow(m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(m_LBeam_AshibaDimension[0], 2.0) * (m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(x1, 3.0) + 3.0 * Math.Pow(x1, 2.0) * y1 + 2.0 * Math.Pow(x2, 3.0) + 3.0 * Math.Pow(x2, 2.0) * m_LBeam_AshibaDimension[2]);
             m_TEXFileForPicture[2] = "\\frac{P}{l} \\{a(b+c) + (a+b)c +\\left( a + \\frac{b}{2} \\right )\\left( \\frac{b}{2} +c \\right ) \\}";
             m_TEXFileForPicture[3] = "1.5P";
             m_TEXFileForPicture[4] = "haribura_d3.tex";
         }
         else
         {
-            double num12 = m_LBeam_AshibaDimension[0];
-            double num13 = m_LBeam_AshibaDimension[1] + m_LBeam_AshibaDimension[2];
-            double num14 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 3.0;
-            double num15 = m_LBeam_AshibaDimension[2] + 2.0 * m_LBeam_AshibaDimension[1] / 3.0;
-            double num16 = m_LBeam_AshibaDimension[0] + 2.0 * m_LBeam_AshibaDimension[1] / 3.0;
-            double num17 = m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1] / 3.0;
-            double num18 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1];
-            double num19 = m_LBeam_AshibaDimension[2];
+            double x1 = m_LBeam_AshibaDimension[0];
+            double y1 = m_LBeam_AshibaDimension[1] + m_LBeam_AshibaDimension[2];
+            double x2 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 3.0;
+            double y2 = m_LBeam_AshibaDimension[2] + 2.0 * m_LBeam_AshibaDimension[1] / 3.0;
+            double x3 = m_LBeam_AshibaDimension[0] + 2.0 * m_LBeam_AshibaDimension[1] / 3.0;
+            double y3 = m_LBeam_AshibaDimension[2] + m_LBeam_AshibaDimension[1] / 3.0;
+            double x4 = m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1];
+            double y4 = m_LBeam_AshibaDimension[2];
             m_Calc[1].M[2] = Math.Round(m_Calc[1].P[0] / m_Calc[1].Length * (m_LBeam_AshibaDimension[0] * (m_LBeam_AshibaDimension[1] + m_LBeam_AshibaDimension[2]) + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1]) * m_LBeam_AshibaDimension[2] + (m_LBeam_AshibaDimension[0] + m_LBeam_AshibaDimension[1] / 3.0) * (2.0 * m_LBeam_AshibaDimension[1] / 3.0 + m_LBeam_AshibaDimension[2]) + (m_LBeam_AshibaDimension[0] + 2.0 * m_LBeam_AshibaDimension[1] / 3.0) * (m_LBeam_AshibaDimension[1] / 3.0 + m_LBeam_AshibaDimension[2])), 0);
             m_Calc[1].Q[2] = 2.0 * m_Calc[1].P[0];
-            m_Calc[1].delta = m_Calc[1].P[0] / (6.0 * m_Consider[1].E * m_Consider[1].Iy) * (2.0 * Math.Pow(num12, 3.0) + 3.0 * Math.Pow(num12, 2.0) * num13 + 2.0 * Math.Pow(num14, 3.0) + 3.0 * Math.Pow(num14, 2.0) * num15 + 2.0 * Math.Pow(num16, 3.0) + 3.0 * Math.Pow(num16, 2.0) * num17 + 2.0 * Math.Pow(num18, 3.0) + 3.0 * Math.Pow(num18, 2.0) * num19);
+            m_Calc[1].delta = m_Calc[1].P[0] / (6.0 * m_Consider[1].E * m_Consider[1].Iy) * (2.0 * Math.Pow(x1, 3.0) + 3.0 * Math.Pow(x1, 2.0) * y1 + 2.0 * Math.Pow(x2, 3.0) + 3.0 * Math.Pow(x2, 2.0) * y2 + 2.0 * Math.Pow(x3, 3.0) + 3.0 * Math.Pow(x3, 2.0) * y3 + 2.0 * Math.Pow(x4, 3.0) + 3.0 * Math.Pow(x4, 2.0) * y4);
             m_TEXFileForPicture[2] = "\\frac{P}{l} \\{a(b+c) + (a+b)c + \\left( a + \\frac{b}{3} \\right )\\left( \\frac{2b}{3}+c \\right ) + \\left( a + \\frac{2b}{3} \\right )\\left( \\frac{b}{3} +c \\right )\\}";
             m_TEXFileForPicture[3] = "2P";
             m_TEXFileForPicture[4] = "haribura_d4.tex";
@@ -331,7 +331,7 @@ public partial class FrmHariBuraJi : Form
         {
             m_judge[2].Sign = "＞";
             m_judge[2].Result = "ＮＧ!!";
-            flag = false;
+            isSafe = false;
         }
         // Uniform load over the full cantilever length.
         m_Calc[1].Q[1] = Math.Round(m_Calc[1].P[1] * m_Calc[1].Length, 0);
@@ -348,7 +348,7 @@ public partial class FrmHariBuraJi : Form
         {
             m_judge[3].Sign = "＞";
             m_judge[3].Result = "ＮＧ!!";
-            flag = false;
+            isSafe = false;
         }
         // The delta slots hold brace geometry from here on: the diagonal length, then bh, sin and
         // cos. For example, L = 400 and bh = 300 give 500, 0.6 and 0.8.
@@ -375,7 +375,7 @@ public partial class FrmHariBuraJi : Form
         {
             m_judge[4].Sign = "＞";
             m_judge[4].Result = "ＮＧ!!";
-            flag = false;
+            isSafe = false;
         }
         m_Consider[2].H = m_Consider[1].H - m_Consider[1].t2;
         // Flange force is M / (H − t2). For example, 2,000,000 / (200 − 12) = 10638. This force is
@@ -392,7 +392,7 @@ public partial class FrmHariBuraJi : Form
         {
             m_judge[5].Sign = "＞";
             m_judge[5].Result = "ＮＧ!!";
-            flag = false;
+            isSafe = false;
         }
         // Weld size is 1.3·√t of plate [4]; for example, t = 16 gives 5.2. The area counts a 0.7
         // throat, length less 2·size at each end, and two weld lines.
@@ -410,7 +410,7 @@ public partial class FrmHariBuraJi : Form
         {
             m_judge[6].Sign = "＞";
             m_judge[6].Result = "ＮＧ!!";
-            flag = false;
+            isSafe = false;
         }
         // Shear per bolt is the end shear / the bolt count m_Consider[3].Num.
         m_Calc[2].Q[0] = Math.Round(m_Calc[1].Q[0] / m_Consider[3].Num, 0);
@@ -425,7 +425,7 @@ public partial class FrmHariBuraJi : Form
         {
             m_judge[7].Sign = "＞";
             m_judge[7].Result = "ＮＧ!!";
-            flag = false;
+            isSafe = false;
         }
         // Tension lever arm is H₃/2 + 2H₁/3. Bolt tension is M / (arm × annt).
         anj = m_Consider[3].H / 2.0 + m_Consider[1].H * 2.0 / 3.0;
@@ -452,7 +452,7 @@ public partial class FrmHariBuraJi : Form
         {
             m_judge[8].Sign = "＞";
             m_judge[8].Result = "ＮＧ!!";
-            flag = false;
+            isSafe = false;
         }
         // Only ready-made bolts are judged against anFk. Otherwise only a required length anT /
         // (anFa·πd) is computed, and m_judge[9] keeps its previous values.
@@ -467,7 +467,7 @@ public partial class FrmHariBuraJi : Form
             {
                 m_judge[9].Sign = "＞";
                 m_judge[9].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
         }
         else
@@ -491,10 +491,10 @@ public partial class FrmHariBuraJi : Form
         {
             m_judge[10].Sign = "＞";
             m_judge[10].Result = "ＮＧ!!";
-            flag = false;
+            isSafe = false;
         }
         // When BPdata[11] is 1, the base plate checks are skipped: m_judge[11] and [12] keep their
-        // previous values and cannot clear flag.
+        // previous values and cannot clear isSafe.
         if (BPdata[11] != 1)
         {
             m_Calc[4].M[0] = Math.Round(anT * m_Calc[0].BPL_length, 0);
@@ -511,7 +511,7 @@ public partial class FrmHariBuraJi : Form
             {
                 m_judge[11].Sign = "＞";
                 m_judge[11].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
             m_Calc[6].sigma_Max = m_Calc[4].sigma_Max * (2.0 * m_Calc[1].BPL_length / m_Consider[4].H);
             m_Calc[4].M[1] = Math.Round(0.5 * m_Calc[4].sigma_Max * Math.Pow(m_Calc[1].BPL_length, 2.0) + 0.0 * (m_Calc[6].sigma_Max - m_Calc[4].sigma_Max) * Math.Pow(m_Calc[1].BPL_length, 2.0), 0);
@@ -526,11 +526,11 @@ public partial class FrmHariBuraJi : Form
             {
                 m_judge[12].Sign = "＞";
                 m_judge[12].Result = "ＮＧ!!";
-                flag = false;
+                isSafe = false;
             }
         }
-        // flag is only ever cleared, so a single NG gives the failure message.
-        if (flag)
+        // isSafe is only ever cleared, so a single NG gives the failure message.
+        if (isSafe)
         {
             m_Result = "桁材及び張出し材の安全性が確認された。";
         }
