@@ -259,9 +259,9 @@ namespace kasetsu.ashiba
                 }
                 this.m_Calc[0].Q[1] = Math.Round(this.m_Calc[0].P[1] * this.m_Calc[0].Length / 2.0, 0);
                 this.m_Calc[0].Q[0] = this.m_Calc[0].Q[1] + this.m_Calc[0].Q[2];
-                // Web area = (H − flanges·t2)·t1. m_NumOfFranges is 1 for cmbHari1 index 1 and 2
+                // Web area = (H − flanges·t2)·t1. m_NumOfFlanges is 1 for cmbHari1 index 1 and 2
                 // otherwise. With H=20, t2=1 and t1=0.7, this gives 12.6.
-                this.m_Calc[0].A_Web = Math.Round((double)(this.m_Consider[0].H - (double)this.m_NumOfFranges * this.m_Consider[0].t2) * this.m_Consider[0].t1, 2);
+                this.m_Calc[0].A_Web = Math.Round((double)(this.m_Consider[0].H - (double)this.m_NumOfFlanges * this.m_Consider[0].t2) * this.m_Consider[0].t1, 2);
                 this.m_Calc[0].Tau = Math.Round(this.m_Calc[0].Q[0] / this.m_Calc[0].A_Web, 0);
                 this.m_Calc[0].TauPerF = this.m_Calc[0].Tau / this.m_Calc[0].Fs[0];
                 if (this.m_Calc[0].TauPerF < 1.0)
@@ -363,7 +363,7 @@ namespace kasetsu.ashiba
             }
             this.m_Calc[1].Q[1] = this.m_Calc[1].P[1] * this.m_Calc[1].Length;
             this.m_Calc[1].Q[0] = this.m_Calc[1].Q[1] + this.m_Calc[1].Q[2];
-            this.m_Calc[1].A_Web = Math.Round((double)(this.m_Consider[1].H - (double)this.m_NumOfFranges * this.m_Consider[1].t2) * this.m_Consider[1].t1, 2);
+            this.m_Calc[1].A_Web = Math.Round((double)(this.m_Consider[1].H - (double)this.m_NumOfFlanges * this.m_Consider[1].t2) * this.m_Consider[1].t1, 2);
             this.m_Calc[1].Tau = Math.Round(this.m_Calc[1].Q[0] / this.m_Calc[1].A_Web, 0);
             this.m_Calc[1].TauPerF = this.m_Calc[1].Tau / this.m_Calc[1].Fs[0];
             if (this.m_Calc[1].TauPerF < 1.0)
@@ -416,7 +416,7 @@ namespace kasetsu.ashiba
             // Weld size s = 1.3√t from plate thickness m_Consider[4].t1. With t=16, s=5.2.
             this.siss = 1.3 * Math.Sqrt(this.m_Consider[4].t1);
             // m_Consider[2].t1 is reused to hold the weld length H − flanges·(t2 + sibs).
-            this.m_Consider[2].t1 = this.m_Consider[1].H - (double)this.m_NumOfFranges * (this.m_Consider[1].t2 + this.sibs);
+            this.m_Consider[2].t1 = this.m_Consider[1].H - (double)this.m_NumOfFlanges * (this.m_Consider[1].t2 + this.sibs);
             // The effective area is the throat 0.7s × (length − 2s) × 2 lines. With s=5.2 and
             // length=180, this gives 1234.69.
             this.m_Calc[2].A_Web = Math.Round(0.7 * this.siss * (this.m_Consider[2].t1 - 2.0 * this.siss) * 2.0, 2);
@@ -606,10 +606,10 @@ namespace kasetsu.ashiba
             this.cmbHari2.Items.Clear();
             if (this.cmbHari1.SelectedIndex == 0)
             {
-                // kozaiPatten and m_NumOfFranges set here drive the Fb and web-area formulas in
+                // kozaiPatten and m_NumOfFlanges set here drive the Fb and web-area formulas in
                 // CmdCalc_Click.
                 this.kozaiPatten = 0;
-                this.m_NumOfFranges = 2;
+                this.m_NumOfFlanges = 2;
                 for (int i = 0; i < DB.DbH_Stl.Count; i++)
                 {
                     this.cmbHari2.Items.Add((object)DB.DbH_Stl[i].名称);
@@ -618,7 +618,7 @@ namespace kasetsu.ashiba
             else if (this.cmbHari1.SelectedIndex == 1)
             {
                 this.kozaiPatten = 2;
-                this.m_NumOfFranges = 1;
+                this.m_NumOfFlanges = 1;
                 for (int j = 0; j < DB.DbL_Stl.Count; j++)
                 {
                     this.cmbHari2.Items.Add((object)DB.DbL_Stl[j].名称);
@@ -627,7 +627,7 @@ namespace kasetsu.ashiba
             else if (this.cmbHari1.SelectedIndex == 2)
             {
                 this.kozaiPatten = 1;
-                this.m_NumOfFranges = 2;
+                this.m_NumOfFlanges = 2;
                 for (int k = 0; k < DB.DbC_Stl.Count; k++)
                 {
                     this.cmbHari2.Items.Add((object)DB.DbC_Stl[k].名称);

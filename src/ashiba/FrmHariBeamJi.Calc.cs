@@ -242,7 +242,7 @@ namespace kasetsu.ashiba
                     m_Calc[0].Q[0] = m_Calc[0].Q[1] + m_Calc[0].Q[2];
                     // The web height loses one flange thickness per flange, set by the section
                     // type: 2 or 1. For example, (20 − 2 × 1.1) × 0.7 = 12.46.
-                    m_Calc[0].A_Web = Math.Round((m_Consider[0].H - m_NumOfFranges * m_Consider[0].t2) * m_Consider[0].t1,2);
+                    m_Calc[0].A_Web = Math.Round((m_Consider[0].H - m_NumOfFlanges * m_Consider[0].t2) * m_Consider[0].t1,2);
                     m_Calc[0].Tau = Math.Round(m_Calc[0].Q[0]/ m_Calc[0].A_Web,0);
                     m_Calc[0].TauPerF	= m_Calc[0].Tau / m_Calc[0].Fs[0];
                     if (m_Calc[0].TauPerF < 1) {
@@ -348,7 +348,7 @@ namespace kasetsu.ashiba
                 //4.3.3 せん断力に対する検討
                 m_Calc[1].Q[1] = m_Calc[1].P[1] * m_Calc[1].Length;
                 m_Calc[1].Q[0] = m_Calc[1].Q[1] + m_Calc[1].Q[2];
-                m_Calc[1].A_Web = Math.Round((m_Consider[1].H - m_NumOfFranges * m_Consider[1].t2) * m_Consider[1].t1,2);
+                m_Calc[1].A_Web = Math.Round((m_Consider[1].H - m_NumOfFlanges * m_Consider[1].t2) * m_Consider[1].t1,2);
                 m_Calc[1].Tau = Math.Round(m_Calc[1].Q[0] / m_Calc[1].A_Web,0);
                 m_Calc[1].TauPerF = m_Calc[1].Tau / m_Calc[1].Fs[0];
                 if(m_Calc[1].TauPerF < 1){
@@ -396,7 +396,7 @@ namespace kasetsu.ashiba
                 //ウエブのtk2
                 siss = 1.3 * Math.Sqrt(m_Consider[4].t1);
                 //ウエブのh
-                m_Consider[2].t1 = m_Consider[1].H - m_NumOfFranges * (m_Consider[1].t2 + sibs);
+                m_Consider[2].t1 = m_Consider[1].H - m_NumOfFlanges * (m_Consider[1].t2 + sibs);
                 // This is weld throat 0.7s times the length h − 2s, on two weld lines, with s =
                 // 1.3√t1. For example, t1 = 9 gives s = 3.9.
                 m_Calc[2].A_Web = Math.Round(0.7 * siss * (m_Consider[2].t1 - 2 * siss) * 2,2);
@@ -572,7 +572,7 @@ namespace kasetsu.ashiba
             Value_Changed(sender,e);		
 		}
 		/// <summary>
-		/// Besides the list, this sets kozaiPatten and m_NumOfFranges for the calculation. Index 0
+		/// Besides the list, this sets kozaiPatten and m_NumOfFlanges for the calculation. Index 0
 		/// gives 0 and 2, index 1 gives 2 and 1, and index 2 gives 1 and 2, so the pattern number
 		/// does not follow the index.
 		/// </summary>
@@ -582,21 +582,21 @@ namespace kasetsu.ashiba
 
 			if (cmbHari1.SelectedIndex == 0) {
 				kozaiPatten = 0;
-				m_NumOfFranges  = 2;
+				m_NumOfFlanges  = 2;
 				for (int i = 0; i < DB.DbH_Stl.Count; i++) {
 					cmbHari2.Items.Add(DB.DbH_Stl[i].名称);
 				}
 			}
 			else if (cmbHari1.SelectedIndex == 1) {
 				kozaiPatten = 2;
-				m_NumOfFranges = 1;
+				m_NumOfFlanges = 1;
 				for (int j = 0; j < DB.DbL_Stl.Count; j++) {
 					cmbHari2.Items.Add(DB.DbL_Stl[j].名称);
 				}
 			}
 			else if (cmbHari1.SelectedIndex == 2) {
 				kozaiPatten = 1;
-				m_NumOfFranges = 2;
+				m_NumOfFlanges = 2;
 				for (int k = 0; k < DB.DbC_Stl.Count; k++) {
 					cmbHari2.Items.Add(DB.DbC_Stl[k].名称);
 				}

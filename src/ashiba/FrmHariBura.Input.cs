@@ -255,10 +255,10 @@ public partial class FrmHariBura : Form
 		this.cmbHari2.Items.Clear();
 		if (this.cmbHari1.SelectedIndex == 0)
 		{
-			// kozaiPatten and m_NumOfFranges set here drive the Fb and web-area formulas in
+			// kozaiPatten and m_NumOfFlanges set here drive the Fb and web-area formulas in
 			// CmdCalc_Click.
 			this.kozaiPatten = 0;
-			this.m_NumOfFranges = 2;
+			this.m_NumOfFlanges = 2;
 			for (int i = 0; i < DB.DbH_Stl.Count; i++)
 			{
 				this.cmbHari2.Items.Add((object)DB.DbH_Stl[i].名称);
@@ -267,7 +267,7 @@ public partial class FrmHariBura : Form
 		else if (this.cmbHari1.SelectedIndex == 1)
 		{
 			this.kozaiPatten = 2;
-			this.m_NumOfFranges = 1;
+			this.m_NumOfFlanges = 1;
 			for (int j = 0; j < DB.DbL_Stl.Count; j++)
 			{
 				this.cmbHari2.Items.Add((object)DB.DbL_Stl[j].名称);
@@ -276,7 +276,7 @@ public partial class FrmHariBura : Form
 		else if (this.cmbHari1.SelectedIndex == 2)
 		{
 			this.kozaiPatten = 1;
-			this.m_NumOfFranges = 2;
+			this.m_NumOfFlanges = 2;
 			for (int k = 0; k < DB.DbC_Stl.Count; k++)
 			{
 				this.cmbHari2.Items.Add((object)DB.DbC_Stl[k].名称);

@@ -23,7 +23,7 @@ namespace kasetsu.ashiba
         private readonly string[] m_FileNameforPicture = new string[6];
         private readonly double[] BPdata = new double[12];
         private double bh, HASN, m_WDead2, m_NumOfLoadPoint, Mk, Qk, anFk, anFa, anfai, andd, anj, anT, siT, siss, sibs;
-        private int m_NumOfFranges, kozaiPatten, modelPatten, annt, annc;
+        private int m_NumOfFlanges, kozaiPatten, modelPatten, annt, annc;
         private bool IsBeam, IsBoltReadyMade;
         private string m_Result = "";
 
