@@ -110,7 +110,7 @@ namespace kasetsu.ashiba
             {
                 // A pattern outside 6–10 leaves M[2] and Q[2] holding whatever they had before
                 // this click. The same applies to 1–5 in the other branch.
-                switch (this.modelPatten)
+                switch (this.modelPattern)
                 {
                     case 6:
                         {
@@ -185,10 +185,10 @@ namespace kasetsu.ashiba
                 this.m_Calc[0].Fs[2] = Math.Round((double)this.m_Consider[0].F / Math.Sqrt(3.0), 2);
                 this.m_Calc[0].Fs[1] = Math.Round(this.m_Calc[0].Fs[2] * 1000.0, 0);
                 this.m_Calc[0].Fs[0] = Math.Round(this.m_Calc[0].Fs[1] / 1.5, 0);
-                // kozaiPatten is 0, 2 or 1 for cmbHari1 indices 0, 1 and 2. Any non-zero value
+                // kozaiPattern is 0, 2 or 1 for cmbHari1 indices 0, 1 and 2. Any non-zero value
                 // drops the slenderness term, so Fb[2] alone sets the bending allowance before the
                 // cap.
-                if (this.kozaiPatten == 0)
+                if (this.kozaiPattern == 0)
                 {
                     // Fb1 = (1 − 0.4(λ/Λ)²)·F/1.5. With λ/Λ = 0.5 and F/1.5 = 156.67, this gives
                     // 0.9 × 156.67 = 141.0.
@@ -210,7 +210,7 @@ namespace kasetsu.ashiba
                 // The ×1000 puts Fb on the same scale as Ft[0], Fs[0] and the rounded sigma values
                 // it is compared with.
                 this.m_Calc[0].Fb[0] = this.m_Calc[0].Fb[3] * 1000.0;
-                switch (this.modelPatten)
+                switch (this.modelPattern)
                 {
                     case 1:
                         {
@@ -284,7 +284,7 @@ namespace kasetsu.ashiba
             this.m_Calc[1].SlendernessRatio = this.m_Calc[1].Length / this.m_Consider[1].ii;
             this.m_Calc[1].SlendernessRatioMax = Math.Sqrt(2.0 * Math.PI * Math.PI * (double)this.m_Consider[1].E / (0.6 * (double)this.m_Consider[1].F * 1000.0));
             this.m_Calc[1].A_Flanges = Math.Round(this.m_Consider[1].B * this.m_Consider[1].t2, 2);
-            if (this.kozaiPatten == 0)
+            if (this.kozaiPattern == 0)
             {
                 this.m_Calc[1].Fb[1] = Math.Round((1.0 - 0.4 * Math.Pow(this.m_Calc[1].SlendernessRatio / this.m_Calc[1].SlendernessRatioMax, 2.0)) * ((double)this.m_Consider[1].F / 1.5), 2);
             }
@@ -606,9 +606,9 @@ namespace kasetsu.ashiba
             this.cmbHari2.Items.Clear();
             if (this.cmbHari1.SelectedIndex == 0)
             {
-                // kozaiPatten and m_NumOfFlanges set here drive the Fb and web-area formulas in
+                // kozaiPattern and m_NumOfFlanges set here drive the Fb and web-area formulas in
                 // CmdCalc_Click.
-                this.kozaiPatten = 0;
+                this.kozaiPattern = 0;
                 this.m_NumOfFlanges = 2;
                 for (int i = 0; i < DB.DbH_Stl.Count; i++)
                 {
@@ -617,7 +617,7 @@ namespace kasetsu.ashiba
             }
             else if (this.cmbHari1.SelectedIndex == 1)
             {
-                this.kozaiPatten = 2;
+                this.kozaiPattern = 2;
                 this.m_NumOfFlanges = 1;
                 for (int j = 0; j < DB.DbL_Stl.Count; j++)
                 {
@@ -626,7 +626,7 @@ namespace kasetsu.ashiba
             }
             else if (this.cmbHari1.SelectedIndex == 2)
             {
-                this.kozaiPatten = 1;
+                this.kozaiPattern = 1;
                 this.m_NumOfFlanges = 2;
                 for (int k = 0; k < DB.DbC_Stl.Count; k++)
                 {

@@ -108,11 +108,11 @@ namespace kasetsu.ashiba
 
                 m_Calc[0].M[1] = Math.Round(m_Calc[0].P[1] * Math.Pow(m_Calc[0].Length, 2) / 8, 0);
 
-                // M[1] is P[1]·L²/8, e.g. P[1] = 0.2 and L = 400 give 4000. modelPatten 6 to 10
+                // M[1] is P[1]·L²/8, e.g. P[1] = 0.2 and L = 400 give 4000. modelPattern 6 to 10
                 // picks the point-load case; any other value keeps M[2] and Q[2] from the previous
                 // run.
                 if (IsBeam){
-                    switch(modelPatten){
+                    switch(modelPattern){
                         case 6: //低層用
                             // This is P·a·b/L for a single load, e.g. P = 1500, a = 100, b = 300,
                             // L = 400 give 112500.
@@ -179,8 +179,8 @@ namespace kasetsu.ashiba
                     m_Calc[0].Fs[0] = Math.Round(m_Calc[0].Fs[1] / 1.5,0);
 
                     //曲げ許容応力度
-                    if(kozaiPatten == 0){
-                        // Only kozaiPatten 0, the first section type, uses the slenderness
+                    if(kozaiPattern == 0){
+                        // Only kozaiPattern 0, the first section type, uses the slenderness
                         // formula. Other types set Fb[1] to 0, so Fb[2] alone decides.
                         m_Calc[0].Fb[1] = Math.Round(((1 - 0.4 * Math.Pow( (m_Calc[0].SlendernessRatio / m_Calc[0].SlendernessRatioMax), 2)) * (m_Consider[0].F / 1.5)),2);
                     }else {
@@ -195,8 +195,8 @@ namespace kasetsu.ashiba
                     if (m_Calc[0].Fb[3] > m_Calc[0].Ft[1]) m_Calc[0].Fb[3] = m_Calc[0].Ft[1];
                     m_Calc[0].Fb[0] = m_Calc[0].Fb[3] * 1000;
                     //第4図
-                    switch(modelPatten){
-                        // Here modelPatten 1 to 5 is used; any other value keeps M[2] and Q[2]
+                    switch(modelPattern){
+                        // Here modelPattern 1 to 5 is used; any other value keeps M[2] and Q[2]
                         // from the previous run.
                         case 1://一般用
                             m_Calc[0].M[2] = 0;
@@ -268,7 +268,7 @@ namespace kasetsu.ashiba
 
                 m_Calc[1].A_Flanges = Math.Round(m_Consider[1].B * m_Consider[1].t2,2);
 
-                if(kozaiPatten == 0){
+                if(kozaiPattern == 0){
                     m_Calc[1].Fb[1] = Math.Round(((1 - 0.4 * Math.Pow((m_Calc[1].SlendernessRatio / m_Calc[1].SlendernessRatioMax), 2)) * (m_Consider[1].F / 1.5)),2);
                 }else{
                     m_Calc[1].Fb[1] = 0;
@@ -572,7 +572,7 @@ namespace kasetsu.ashiba
             Value_Changed(sender,e);		
 		}
 		/// <summary>
-		/// Besides the list, this sets kozaiPatten and m_NumOfFlanges for the calculation. Index 0
+		/// Besides the list, this sets kozaiPattern and m_NumOfFlanges for the calculation. Index 0
 		/// gives 0 and 2, index 1 gives 2 and 1, and index 2 gives 1 and 2, so the pattern number
 		/// does not follow the index.
 		/// </summary>
@@ -581,21 +581,21 @@ namespace kasetsu.ashiba
 			cmbHari2.Items.Clear();
 
 			if (cmbHari1.SelectedIndex == 0) {
-				kozaiPatten = 0;
+				kozaiPattern = 0;
 				m_NumOfFlanges  = 2;
 				for (int i = 0; i < DB.DbH_Stl.Count; i++) {
 					cmbHari2.Items.Add(DB.DbH_Stl[i].名称);
 				}
 			}
 			else if (cmbHari1.SelectedIndex == 1) {
-				kozaiPatten = 2;
+				kozaiPattern = 2;
 				m_NumOfFlanges = 1;
 				for (int j = 0; j < DB.DbL_Stl.Count; j++) {
 					cmbHari2.Items.Add(DB.DbL_Stl[j].名称);
 				}
 			}
 			else if (cmbHari1.SelectedIndex == 2) {
-				kozaiPatten = 1;
+				kozaiPattern = 1;
 				m_NumOfFlanges = 2;
 				for (int k = 0; k < DB.DbC_Stl.Count; k++) {
 					cmbHari2.Items.Add(DB.DbC_Stl[k].名称);

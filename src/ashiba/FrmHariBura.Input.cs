@@ -11,8 +11,8 @@ public partial class FrmHariBura : Form
 		try
 		{
 			// The girder model chosen in the dialog; 6 to 10 are beams (ペコビーム).
-			modelPatten = Convert.ToInt32(txtModel.Text, System.Globalization.NumberFormatInfo.InvariantInfo);
-			IsBeam = modelPatten > 5;
+			modelPattern = Convert.ToInt32(txtModel.Text, System.Globalization.NumberFormatInfo.InvariantInfo);
+			IsBeam = modelPattern > 5;
 			IsBoltReadyMade = chkKisei.Checked;
 			m_LBeam_AshibaDimension[1] = Convert.ToDouble(txtlb.Text, System.Globalization.NumberFormatInfo.InvariantInfo) / 10.0;
 			for (int i = 0; i < txtBP.Length; i++)
@@ -90,7 +90,7 @@ public partial class FrmHariBura : Form
 			// Each pattern sets the load multiplier, the remaining girder dimension and the
 			// formula and figure names. Patterns 6, 7 and 8 repeat 2, 3 and 4. A pattern outside 1
 			// to 10 leaves the previous values in place.
-			switch (modelPatten)
+			switch (modelPattern)
 			{
 			case 1:
 				m_NumOfLoadPoint = 1.0;
@@ -255,9 +255,9 @@ public partial class FrmHariBura : Form
 		this.cmbHari2.Items.Clear();
 		if (this.cmbHari1.SelectedIndex == 0)
 		{
-			// kozaiPatten and m_NumOfFlanges set here drive the Fb and web-area formulas in
+			// kozaiPattern and m_NumOfFlanges set here drive the Fb and web-area formulas in
 			// CmdCalc_Click.
-			this.kozaiPatten = 0;
+			this.kozaiPattern = 0;
 			this.m_NumOfFlanges = 2;
 			for (int i = 0; i < DB.DbH_Stl.Count; i++)
 			{
@@ -266,7 +266,7 @@ public partial class FrmHariBura : Form
 		}
 		else if (this.cmbHari1.SelectedIndex == 1)
 		{
-			this.kozaiPatten = 2;
+			this.kozaiPattern = 2;
 			this.m_NumOfFlanges = 1;
 			for (int j = 0; j < DB.DbL_Stl.Count; j++)
 			{
@@ -275,7 +275,7 @@ public partial class FrmHariBura : Form
 		}
 		else if (this.cmbHari1.SelectedIndex == 2)
 		{
-			this.kozaiPatten = 1;
+			this.kozaiPattern = 1;
 			this.m_NumOfFlanges = 2;
 			for (int k = 0; k < DB.DbC_Stl.Count; k++)
 			{

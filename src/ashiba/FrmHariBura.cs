@@ -99,7 +99,7 @@ namespace kasetsu.ashiba
 				m_Calc[0].M[1] = Math.Round(m_Calc[0].P[1] * Math.Pow(m_Calc[0].Length, 2.0) / 8.0, 0);
 				if (IsBeam)
 				{
-					switch (modelPatten)
+					switch (modelPattern)
 					{
 					case 6:
 						m_Calc[0].M[2] = Math.Round(m_Calc[0].P[0] * m_L_BeamADimension[0] * m_L_BeamADimension[1] / m_Calc[0].Length);
@@ -164,9 +164,9 @@ namespace kasetsu.ashiba
 					m_Calc[0].Fs[2] = Math.Round(m_Consider[0].Fc / Math.Sqrt(3.0), 2);
 					m_Calc[0].Fs[1] = Math.Round(m_Calc[0].Fs[2] * 1000.0, 0);
 					m_Calc[0].Fs[0] = Math.Round(m_Calc[0].Fs[1] / 1.5, 0);
-					if (kozaiPatten == 0)
+					if (kozaiPattern == 0)
 					{
-						// For any kozaiPatten other than 0, Fb[1] is 0, so the allowable bending
+						// For any kozaiPattern other than 0, Fb[1] is 0, so the allowable bending
 						// stress comes only from Fb[2].
 						m_Calc[0].Fb[1] = Math.Round((1.0 - 0.4 * Math.Pow(m_Calc[0].SlendernessRatio / m_Calc[0].SlendernessRatioMax, 2.0)) * (m_Consider[0].Fc / 1.5), 2);
 					}
@@ -183,7 +183,7 @@ namespace kasetsu.ashiba
 						m_Calc[0].Fb[3] = m_Calc[0].Ft[1];
 					}
 					m_Calc[0].Fb[0] = m_Calc[0].Fb[3] * 1000.0;
-					switch (modelPatten)
+					switch (modelPattern)
 					{
 					case 1:
 						m_Calc[0].M[2] = 0.0;
@@ -248,7 +248,7 @@ namespace kasetsu.ashiba
 				m_Calc[1].SlendernessRatio = m_Calc[1].Length / m_Consider[1].ii;
 				m_Calc[1].SlendernessRatioMax = Math.Sqrt(Math.Pow(Math.PI, 2.0) * m_Consider[1].E / (0.6 * m_Consider[1].Fc * 1000.0));
 				m_Calc[1].A_Flanges = Math.Round(m_Consider[1].B * m_Consider[1].t2, 2);
-				if (kozaiPatten == 0)
+				if (kozaiPattern == 0)
 				{
 					m_Calc[1].Fb[1] = Math.Round((1.0 - 0.4 * Math.Pow(m_Calc[1].SlendernessRatio / m_Calc[1].SlendernessRatioMax, 2.0)) * (m_Consider[1].Fc / 1.5), 2);
 				}

@@ -23,7 +23,7 @@ namespace kasetsu.ashiba
         private readonly string[] m_FileNameforPicture = new string[6];
         private readonly double[] BPdata = new double[12];
         private double bh, HASN, m_WDead2, m_NumOfLoadPoint, Mk, Qk, anFk, anFa, anfai, andd, anj, anT, siT, siss, sibs;
-        private int m_NumOfFlanges, kozaiPatten, modelPatten, annt, annc;
+        private int m_NumOfFlanges, kozaiPattern, modelPattern, annt, annc;
         private bool IsBeam, IsBoltReadyMade;
         private string m_Result = "";
 
@@ -270,7 +270,7 @@ namespace kasetsu.ashiba
             ClsOut.OutData.Clear();
             ClsOut.Add_List("SOU", m_Ashi.NumOfLayers, "N0", "段数");
             ClsOut.Add_List("JAKI", m_Ashi.H_JackBase, "N0", "ジャッキベース高さ [mm]");
-            ClsOut.Add_List("MODEL", modelPatten, "N0", "桁材モデル");
+            ClsOut.Add_List("MODEL", modelPattern, "N0", "桁材モデル");
             ClsOut.Add_List("KETAN", m_Consider[0].Name, "", "桁材");
             ClsOut.Add_List("KETAHON", m_Consider[0].Num, "N0", "桁材の本数");
             ClsOut.Add_List("KEL", m_Calc[0].Length, "N2", "桁材のスパン l [cm]");
