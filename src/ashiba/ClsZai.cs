@@ -19,10 +19,10 @@ namespace kasetsu.ashiba
         ///     コンボボックスインデックス</param>
         /// <param name="cmb">
         ///     コンボボックス</param>
-        /// <param name="IsJisedai">
+        /// <param name="isJisedai">
         ///     TRUE:次世代部材画面、FALSE:足場一体化部材画面</param>
         /// --------------------------------------------------------
-        internal static void Cmb_AshiZuzai_Canhed(int index, ComboBox cmb, bool IsJisedai)
+        internal static void Cmb_AshiBuzai_Changed(int index, ComboBox cmb, bool isJisedai)
         {
             // 初期化
             cmb.Text = "";
@@ -35,9 +35,9 @@ namespace kasetsu.ashiba
             {
                 // 建枠
                 case 0:
-                    // IsJisedai only affects category 0. Every other index fills the same list for
+                    // isJisedai only affects category 0. Every other index fills the same list for
                     // both screens.
-                    if (IsJisedai)
+                    if (isJisedai)
                     {
                         // 次世代用建枠をｺﾝﾎﾞﾎﾞｯｸｽに設定
                         ClsBuzai.Set_Cmb_JisedaiTatewaku(cmb);

@@ -240,7 +240,7 @@ namespace kasetsu.ashiba
         /// </summary>
         private void CmbZai1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ClsZai.Cmb_AshiZuzai_Canhed(cmbZai1.SelectedIndex, cmbZai2, true);
+            ClsZai.Cmb_AshiBuzai_Changed(cmbZai1.SelectedIndex, cmbZai2, true);
         }
 
         /// <summary>
