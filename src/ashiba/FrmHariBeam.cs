@@ -177,12 +177,12 @@ namespace kasetsu.ashiba
             {
                 this.m_Calc[0].A_Flanges = Math.Round(this.m_Consider[0].B * this.m_Consider[0].t2, 2);
                 this.m_Calc[0].SlendernessRatio = this.m_Calc[0].Length / this.m_Consider[0].ii;
-                this.m_Calc[0].SlendernessRatioMax = Math.Sqrt(2.0 * Math.PI * Math.PI * (double)this.m_Consider[0].E / (0.6 * (double)this.m_Consider[0].F * 1000.0));
+                this.m_Calc[0].SlendernessRatioMax = Math.Sqrt(2.0 * Math.PI * Math.PI * this.m_Consider[0].E / (0.6 * this.m_Consider[0].F * 1000.0));
                 // With F=235: Ft[1]=156.67 and Ft[0]=156670; Fs[2]=135.68, Fs[1]=135680 and
                 // Fs[0]=90453.
-                this.m_Calc[0].Ft[1] = Math.Round((double)this.m_Consider[0].F / 1.5, 2);
+                this.m_Calc[0].Ft[1] = Math.Round(this.m_Consider[0].F / 1.5, 2);
                 this.m_Calc[0].Ft[0] = Math.Round(this.m_Calc[0].Ft[1] * 1000.0, 0);
-                this.m_Calc[0].Fs[2] = Math.Round((double)this.m_Consider[0].F / Math.Sqrt(3.0), 2);
+                this.m_Calc[0].Fs[2] = Math.Round(this.m_Consider[0].F / Math.Sqrt(3.0), 2);
                 this.m_Calc[0].Fs[1] = Math.Round(this.m_Calc[0].Fs[2] * 1000.0, 0);
                 this.m_Calc[0].Fs[0] = Math.Round(this.m_Calc[0].Fs[1] / 1.5, 0);
                 // kozaiPattern is 0, 2 or 1 for cmbHari1 indices 0, 1 and 2. Any non-zero value
@@ -192,7 +192,7 @@ namespace kasetsu.ashiba
                 {
                     // Fb1 = (1 − 0.4(λ/Λ)²)·F/1.5. With λ/Λ = 0.5 and F/1.5 = 156.67, this gives
                     // 0.9 × 156.67 = 141.0.
-                    this.m_Calc[0].Fb[1] = Math.Round((1.0 - 0.4 * Math.Pow(this.m_Calc[0].SlendernessRatio / this.m_Calc[0].SlendernessRatioMax, 2.0)) * ((double)this.m_Consider[0].F / 1.5), 2);
+                    this.m_Calc[0].Fb[1] = Math.Round((1.0 - 0.4 * Math.Pow(this.m_Calc[0].SlendernessRatio / this.m_Calc[0].SlendernessRatioMax, 2.0)) * (this.m_Consider[0].F / 1.5), 2);
                 }
                 else
                 {
@@ -200,7 +200,7 @@ namespace kasetsu.ashiba
                 }
                 // Fb2 = 8820·A_f/(L·H). With A_f=20, L=400 and H=20, this gives 8820×20/8000 =
                 // 22.05.
-                this.m_Calc[0].Fb[2] = Math.Round(8820.0 * this.m_Calc[0].A_Flanges / (this.m_Calc[0].Length * (double)this.m_Consider[0].H), 2);
+                this.m_Calc[0].Fb[2] = Math.Round(8820.0 * this.m_Calc[0].A_Flanges / (this.m_Calc[0].Length * this.m_Consider[0].H), 2);
                 // The larger of the two allowances is used, then capped at Ft[1].
                 this.m_Calc[0].Fb[3] = Math.Max(this.m_Calc[0].Fb[1], this.m_Calc[0].Fb[2]);
                 if (this.m_Calc[0].Fb[3] > this.m_Calc[0].Ft[1])
@@ -244,7 +244,7 @@ namespace kasetsu.ashiba
                         }
                 }
                 this.m_Calc[0].M[0] = Math.Round(this.m_Calc[0].M[1] + this.m_Calc[0].M[2]);
-                this.m_Calc[0].sigma_Max = Math.Round(this.m_Calc[0].M[0] / (double)this.m_Consider[0].Z, 0);
+                this.m_Calc[0].sigma_Max = Math.Round(this.m_Calc[0].M[0] / this.m_Consider[0].Z, 0);
                 this.m_Calc[0].varForJudge[0] = this.m_Calc[0].sigma_Max / this.m_Calc[0].Fb[0];
                 if (this.m_Calc[0].varForJudge[0] < 1.0)
                 {
@@ -261,7 +261,7 @@ namespace kasetsu.ashiba
                 this.m_Calc[0].Q[0] = this.m_Calc[0].Q[1] + this.m_Calc[0].Q[2];
                 // Web area = (H − flanges·t2)·t1. m_NumOfFlanges is 1 for cmbHari1 index 1 and 2
                 // otherwise. With H=20, t2=1 and t1=0.7, this gives 12.6.
-                this.m_Calc[0].A_Web = Math.Round((double)(this.m_Consider[0].H - (double)this.m_NumOfFlanges * this.m_Consider[0].t2) * this.m_Consider[0].t1, 2);
+                this.m_Calc[0].A_Web = Math.Round((this.m_Consider[0].H - this.m_NumOfFlanges * this.m_Consider[0].t2) * this.m_Consider[0].t1, 2);
                 this.m_Calc[0].Tau = Math.Round(this.m_Calc[0].Q[0] / this.m_Calc[0].A_Web, 0);
                 this.m_Calc[0].TauPerF = this.m_Calc[0].Tau / this.m_Calc[0].Fs[0];
                 if (this.m_Calc[0].TauPerF < 1.0)
@@ -276,23 +276,23 @@ namespace kasetsu.ashiba
                     isSafe = false;
                 }
             }
-            this.m_Calc[1].Ft[1] = Math.Round((double)this.m_Consider[1].F / 1.5, 2);
+            this.m_Calc[1].Ft[1] = Math.Round(this.m_Consider[1].F / 1.5, 2);
             this.m_Calc[1].Ft[0] = Math.Round(this.m_Calc[1].Ft[1] * 1000.0, 0);
-            this.m_Calc[1].Fs[2] = Math.Round((double)this.m_Consider[1].F / Math.Sqrt(3.0), 2);
+            this.m_Calc[1].Fs[2] = Math.Round(this.m_Consider[1].F / Math.Sqrt(3.0), 2);
             this.m_Calc[1].Fs[1] = Math.Round(this.m_Calc[1].Fs[2] * 1000.0, 0);
             this.m_Calc[1].Fs[0] = Math.Round(this.m_Calc[1].Fs[1] / 1.5, 0);
             this.m_Calc[1].SlendernessRatio = this.m_Calc[1].Length / this.m_Consider[1].ii;
-            this.m_Calc[1].SlendernessRatioMax = Math.Sqrt(2.0 * Math.PI * Math.PI * (double)this.m_Consider[1].E / (0.6 * (double)this.m_Consider[1].F * 1000.0));
+            this.m_Calc[1].SlendernessRatioMax = Math.Sqrt(2.0 * Math.PI * Math.PI * this.m_Consider[1].E / (0.6 * this.m_Consider[1].F * 1000.0));
             this.m_Calc[1].A_Flanges = Math.Round(this.m_Consider[1].B * this.m_Consider[1].t2, 2);
             if (this.kozaiPattern == 0)
             {
-                this.m_Calc[1].Fb[1] = Math.Round((1.0 - 0.4 * Math.Pow(this.m_Calc[1].SlendernessRatio / this.m_Calc[1].SlendernessRatioMax, 2.0)) * ((double)this.m_Consider[1].F / 1.5), 2);
+                this.m_Calc[1].Fb[1] = Math.Round((1.0 - 0.4 * Math.Pow(this.m_Calc[1].SlendernessRatio / this.m_Calc[1].SlendernessRatioMax, 2.0)) * (this.m_Consider[1].F / 1.5), 2);
             }
             else
             {
                 this.m_Calc[1].Fb[1] = 0.0;
             }
-            this.m_Calc[1].Fb[2] = Math.Round(8820.0 * this.m_Calc[1].A_Flanges / (this.m_Calc[1].Length * (double)this.m_Consider[1].H), 2);
+            this.m_Calc[1].Fb[2] = Math.Round(8820.0 * this.m_Calc[1].A_Flanges / (this.m_Calc[1].Length * this.m_Consider[1].H), 2);
             this.m_Calc[1].Fb[3] = Math.Max(this.m_Calc[1].Fb[1], this.m_Calc[1].Fb[2]);
             if (this.m_Calc[1].Fb[3] > this.m_Calc[1].Ft[1])
             {
@@ -311,7 +311,7 @@ namespace kasetsu.ashiba
                 // and b=100, this gives 200000.
                 this.m_Calc[1].M[2] = Math.Round(this.m_Calc[1].P[0] * (2.0 * this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1]), 0);
                 this.m_Calc[1].Q[2] = 2.0 * this.m_Calc[1].P[0];
-                this.m_Calc[1].delta = this.m_Calc[1].P[0] / (6.0 * (double)this.m_Consider[1].E * this.m_Consider[1].Iy) * (2.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 2.0) * (this.m_LBeam_AshibaDimension[2] + this.m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1], 3.0) + 3.0 * Math.Pow(this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1], 2.0) * this.m_LBeam_AshibaDimension[2]);
+                this.m_Calc[1].delta = this.m_Calc[1].P[0] / (6.0 * this.m_Consider[1].E * this.m_Consider[1].Iy) * (2.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 2.0) * (this.m_LBeam_AshibaDimension[2] + this.m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1], 3.0) + 3.0 * Math.Pow(this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1], 2.0) * this.m_LBeam_AshibaDimension[2]);
                 // These labels and the .tex name must match the load count of this branch, because
                 // they describe the formula used above.
                 this.m_TEXFileForPicture[2] = "P(2a+b)";
@@ -325,7 +325,7 @@ namespace kasetsu.ashiba
                 double x2 = this.m_LBeam_AshibaDimension[0] + this.m_LBeam_AshibaDimension[1];
                 this.m_Calc[1].M[2] = Math.Round(this.m_Calc[1].P[0] * (3.0 * this.m_LBeam_AshibaDimension[0] + 1.5 * this.m_LBeam_AshibaDimension[1]), 0);
                 this.m_Calc[1].Q[2] = 3.0 * this.m_Calc[1].P[0];
-                this.m_Calc[1].delta = this.m_Calc[1].P[0] / (6.0 * (double)this.m_Consider[1].E * this.m_Consider[1].Iy) * (2.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 2.0) * (this.m_LBeam_AshibaDimension[2] + this.m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(x1, 3.0) + 3.0 * Math.Pow(x1, 2.0) * y1 + 2.0 * Math.Pow(x2, 3.0) + 3.0 * Math.Pow(x2, 2.0) * this.m_LBeam_AshibaDimension[2]);
+                this.m_Calc[1].delta = this.m_Calc[1].P[0] / (6.0 * this.m_Consider[1].E * this.m_Consider[1].Iy) * (2.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 3.0) + 3.0 * Math.Pow(this.m_LBeam_AshibaDimension[0], 2.0) * (this.m_LBeam_AshibaDimension[2] + this.m_LBeam_AshibaDimension[1]) + 2.0 * Math.Pow(x1, 3.0) + 3.0 * Math.Pow(x1, 2.0) * y1 + 2.0 * Math.Pow(x2, 3.0) + 3.0 * Math.Pow(x2, 2.0) * this.m_LBeam_AshibaDimension[2]);
                 this.m_TEXFileForPicture[2] = "P(3a+1.5b)";
                 this.m_TEXFileForPicture[3] = "3P";
                 this.m_TEXFileForPicture[4] = "haribeam_d3.tex";
@@ -342,13 +342,13 @@ namespace kasetsu.ashiba
                 double y4 = this.m_LBeam_AshibaDimension[2];
                 this.m_Calc[1].M[2] = Math.Round(this.m_Calc[1].P[0] * (4.0 * this.m_LBeam_AshibaDimension[0] + 2.0 * this.m_LBeam_AshibaDimension[1]), 0);
                 this.m_Calc[1].Q[2] = 4.0 * this.m_Calc[1].P[0];
-                this.m_Calc[1].delta = this.m_Calc[1].P[0] / (6.0 * (double)this.m_Consider[1].E * this.m_Consider[1].Iy) * (2.0 * Math.Pow(x1, 3.0) + 3.0 * Math.Pow(x1, 2.0) * y1 + 2.0 * Math.Pow(x2, 3.0) + 3.0 * Math.Pow(x2, 2.0) * y2 + 2.0 * Math.Pow(x3, 3.0) + 3.0 * Math.Pow(x3, 2.0) * y3 + 2.0 * Math.Pow(x4, 3.0) + 3.0 * Math.Pow(x4, 2.0) * y4);
+                this.m_Calc[1].delta = this.m_Calc[1].P[0] / (6.0 * this.m_Consider[1].E * this.m_Consider[1].Iy) * (2.0 * Math.Pow(x1, 3.0) + 3.0 * Math.Pow(x1, 2.0) * y1 + 2.0 * Math.Pow(x2, 3.0) + 3.0 * Math.Pow(x2, 2.0) * y2 + 2.0 * Math.Pow(x3, 3.0) + 3.0 * Math.Pow(x3, 2.0) * y3 + 2.0 * Math.Pow(x4, 3.0) + 3.0 * Math.Pow(x4, 2.0) * y4);
                 this.m_TEXFileForPicture[2] = "P(4a+2b)";
                 this.m_TEXFileForPicture[3] = "4P";
                 this.m_TEXFileForPicture[4] = "haribeam_d4.tex";
             }
             this.m_Calc[1].M[0] = this.m_Calc[1].M[1] + this.m_Calc[1].M[2];
-            this.m_Calc[1].sigma_Max = Math.Round(this.m_Calc[1].M[0] / (double)this.m_Consider[1].Z, 0);
+            this.m_Calc[1].sigma_Max = Math.Round(this.m_Calc[1].M[0] / this.m_Consider[1].Z, 0);
             this.m_Calc[1].varForJudge[0] = this.m_Calc[1].sigma_Max / this.m_Calc[1].Fb[0];
             if (this.m_Calc[1].varForJudge[0] < 1.0)
             {
@@ -363,7 +363,7 @@ namespace kasetsu.ashiba
             }
             this.m_Calc[1].Q[1] = this.m_Calc[1].P[1] * this.m_Calc[1].Length;
             this.m_Calc[1].Q[0] = this.m_Calc[1].Q[1] + this.m_Calc[1].Q[2];
-            this.m_Calc[1].A_Web = Math.Round((double)(this.m_Consider[1].H - (double)this.m_NumOfFlanges * this.m_Consider[1].t2) * this.m_Consider[1].t1, 2);
+            this.m_Calc[1].A_Web = Math.Round((this.m_Consider[1].H - this.m_NumOfFlanges * this.m_Consider[1].t2) * this.m_Consider[1].t1, 2);
             this.m_Calc[1].Tau = Math.Round(this.m_Calc[1].Q[0] / this.m_Calc[1].A_Web, 0);
             this.m_Calc[1].TauPerF = this.m_Calc[1].Tau / this.m_Calc[1].Fs[0];
             if (this.m_Calc[1].TauPerF < 1.0)
@@ -380,11 +380,11 @@ namespace kasetsu.ashiba
             // m_Calc[0].delta is reused to hold the outrigger's uniform-load tip deflection
             // wL⁴/(8EI). It overwrites any earlier value before the point-load deflection is added
             // to it.
-            this.m_Calc[0].delta = this.m_Calc[1].P[1] * Math.Pow(this.m_Calc[1].Length, 4.0) / (8.0 * (double)this.m_Consider[1].E * this.m_Consider[1].Iy);
+            this.m_Calc[0].delta = this.m_Calc[1].P[1] * Math.Pow(this.m_Calc[1].Length, 4.0) / (8.0 * this.m_Consider[1].E * this.m_Consider[1].Iy);
             this.m_Calc[2].delta = this.m_Calc[0].delta + this.m_Calc[1].delta;
             // The int cast truncates L/δ. For example, L=150 and δ=0.6 give 250, which is NG,
             // because only values above 250 pass.
-            this.m_Calc[3].delta = (double)((int)(this.m_Calc[1].Length / this.m_Calc[2].delta));
+            this.m_Calc[3].delta = (int)(this.m_Calc[1].Length / this.m_Calc[2].delta);
             if (this.m_Calc[3].delta > 250.0)
             {
                 this.m_judge[4].Sign = "＜";
@@ -416,7 +416,7 @@ namespace kasetsu.ashiba
             // Weld size s = 1.3√t from plate thickness m_Consider[4].t1. With t=16, s=5.2.
             this.siss = 1.3 * Math.Sqrt(this.m_Consider[4].t1);
             // m_Consider[2].t1 is reused to hold the weld length H − flanges·(t2 + sibs).
-            this.m_Consider[2].t1 = this.m_Consider[1].H - (double)this.m_NumOfFlanges * (this.m_Consider[1].t2 + this.sibs);
+            this.m_Consider[2].t1 = this.m_Consider[1].H - this.m_NumOfFlanges * (this.m_Consider[1].t2 + this.sibs);
             // The effective area is the throat 0.7s × (length − 2s) × 2 lines. With s=5.2 and
             // length=180, this gives 1234.69.
             this.m_Calc[2].A_Web = Math.Round(0.7 * this.siss * (this.m_Consider[2].t1 - 2.0 * this.siss) * 2.0, 2);
@@ -449,8 +449,8 @@ namespace kasetsu.ashiba
                 isSafe = false;
             }
             // With m_Consider[3].H=10 and m_Consider[1].H=30, anj = 5 + 20 = 25.
-            this.anj = Math.Round((double)this.m_Consider[3].H / 2.0 + (double)this.m_Consider[1].H * 2.0 / 3.0, 1);
-            this.anT = Math.Round(this.m_Calc[1].M[0] / (this.anj * (double)this.annt), 0);
+            this.anj = Math.Round(this.m_Consider[3].H / 2.0 + this.m_Consider[1].H * 2.0 / 3.0, 1);
+            this.anT = Math.Round(this.m_Calc[1].M[0] / (this.anj * this.annt), 0);
             // The allowance under combined loads is 1.4·ft − 1.6·τ, held in Fs[1] and never above
             // ft. With ft=100 and τ=20, 108 is cut back to 100.
             this.m_Calc[3].Ft[1] = Math.Round(1.4 * this.m_Calc[3].Ft[0] - 1.6 * this.m_Calc[3].Tau, 0);
@@ -500,7 +500,7 @@ namespace kasetsu.ashiba
             }
             this.m_Calc[0].Fc[1] = this.m_Calc[0].Fc[0] * 100.0;
             this.m_Calc[0].Fc[2] = this.m_Calc[0].Fc[1] / 3.0;
-            this.m_Calc[5].sigma_Max = 4.0 * this.m_Calc[1].M[0] / ((double)this.m_Consider[3].B * (double)this.m_Consider[4].H * this.anj);
+            this.m_Calc[5].sigma_Max = 4.0 * this.m_Calc[1].M[0] / (this.m_Consider[3].B * this.m_Consider[4].H * this.anj);
             this.m_Calc[5].varForJudge[0] = this.m_Calc[5].sigma_Max / this.m_Calc[0].Fc[2];
             if (this.m_Calc[5].varForJudge[0] < 1.0)
             {
@@ -516,8 +516,8 @@ namespace kasetsu.ashiba
             this.m_Calc[4].M[0] = Math.Round(this.anT * this.m_Calc[0].BPL_length, 0);
             // Z = b·t²/6. With b=100 and t=16, this gives 4266.67. M[0] uses m_Calc[0].BPL_length
             // while Z uses m_Calc[3].BPL_length.
-            this.m_Consider[4].Z = Math.Round(this.m_Calc[3].BPL_length * (double)this.m_Consider[4].t1 * (double)this.m_Consider[4].t1 / 6.0, 2);
-            this.m_Calc[4].sigma_Max = Math.Round(this.m_Calc[4].M[0] / (double)this.m_Consider[4].Z, 0);
+            this.m_Consider[4].Z = Math.Round(this.m_Calc[3].BPL_length * this.m_Consider[4].t1 * this.m_Consider[4].t1 / 6.0, 2);
+            this.m_Calc[4].sigma_Max = Math.Round(this.m_Calc[4].M[0] / this.m_Consider[4].Z, 0);
             // The divisor is the fixed 18077, not a value from the selected material.
             this.m_Calc[4].varForJudge[0] = this.m_Calc[4].sigma_Max / 18077.0;
             if (this.m_Calc[4].varForJudge[0] < 1.0)
@@ -531,9 +531,9 @@ namespace kasetsu.ashiba
                 this.m_judge[11].Result = "ＮＧ!!";
                 isSafe = false;
             }
-            this.m_Calc[6].sigma_Max = Math.Round(this.m_Calc[4].sigma_Max * (2.0 * this.m_Calc[1].BPL_length / (double)this.m_Consider[4].H), 0);
+            this.m_Calc[6].sigma_Max = Math.Round(this.m_Calc[4].sigma_Max * (2.0 * this.m_Calc[1].BPL_length / this.m_Consider[4].H), 0);
             this.m_Calc[4].M[1] = Math.Round(0.5 * this.m_Calc[4].sigma_Max * Math.Pow(this.m_Calc[1].BPL_length, 2.0) + 0.0 / 2.0 * (this.m_Calc[6].sigma_Max - this.m_Calc[4].sigma_Max) * Math.Pow(this.m_Calc[1].BPL_length, 2.0), 0);
-            this.m_Calc[7].sigma_Max = this.m_Calc[4].M[1] / (double)this.m_Consider[4].Z;
+            this.m_Calc[7].sigma_Max = this.m_Calc[4].M[1] / this.m_Consider[4].Z;
             this.m_Calc[6].varForJudge[0] = this.m_Calc[7].sigma_Max / 18077.0;
             if (this.m_Calc[6].varForJudge[0] < 1.0)
             {
@@ -582,21 +582,21 @@ namespace kasetsu.ashiba
             {
                 for (int i = 0; i < DB.DbH_Stl.Count; i++)
                 {
-                    this.cmbKeta2.Items.Add((object)DB.DbH_Stl[i].名称);
+                    this.cmbKeta2.Items.Add(DB.DbH_Stl[i].名称);
                 }
             }
             else if (this.cmbKeta1.SelectedIndex == 1)
             {
                 for (int j = 0; j < DB.DbL_Stl.Count; j++)
                 {
-                    this.cmbKeta2.Items.Add((object)DB.DbL_Stl[j].名称);
+                    this.cmbKeta2.Items.Add(DB.DbL_Stl[j].名称);
                 }
             }
             else if (this.cmbKeta1.SelectedIndex == 2)
             {
                 for (int k = 0; k < DB.DbC_Stl.Count; k++)
                 {
-                    this.cmbKeta2.Items.Add((object)DB.DbC_Stl[k].名称);
+                    this.cmbKeta2.Items.Add(DB.DbC_Stl[k].名称);
                 }
             }
             Value_Changed(sender, e);
@@ -612,7 +612,7 @@ namespace kasetsu.ashiba
                 this.m_NumOfFlanges = 2;
                 for (int i = 0; i < DB.DbH_Stl.Count; i++)
                 {
-                    this.cmbHari2.Items.Add((object)DB.DbH_Stl[i].名称);
+                    this.cmbHari2.Items.Add(DB.DbH_Stl[i].名称);
                 }
             }
             else if (this.cmbHari1.SelectedIndex == 1)
@@ -621,7 +621,7 @@ namespace kasetsu.ashiba
                 this.m_NumOfFlanges = 1;
                 for (int j = 0; j < DB.DbL_Stl.Count; j++)
                 {
-                    this.cmbHari2.Items.Add((object)DB.DbL_Stl[j].名称);
+                    this.cmbHari2.Items.Add(DB.DbL_Stl[j].名称);
                 }
             }
             else if (this.cmbHari1.SelectedIndex == 2)
@@ -630,7 +630,7 @@ namespace kasetsu.ashiba
                 this.m_NumOfFlanges = 2;
                 for (int k = 0; k < DB.DbC_Stl.Count; k++)
                 {
-                    this.cmbHari2.Items.Add((object)DB.DbC_Stl[k].名称);
+                    this.cmbHari2.Items.Add(DB.DbC_Stl[k].名称);
                 }
             }
             Value_Changed(sender, e);

@@ -79,7 +79,7 @@ namespace kasetsu.ashiba
 						m_Ashi.W_Fc2_Permissibleload = 29800.0;
 					}
 				}
-				m_Ashi.W_LoadSum = m_Ashi.W_Load_Permissibleload * (double)m_Ashi.NumOfLayers;
+				m_Ashi.W_LoadSum = m_Ashi.W_Load_Permissibleload * m_Ashi.NumOfLayers;
 				m_Ashi.W_MaxSum = m_Ashi.W_DeadSum + m_Ashi.W_LoadSum;
 				if (IsBeam)
 				{
@@ -225,7 +225,7 @@ namespace kasetsu.ashiba
 					m_Calc[0].Q[1] = m_Calc[0].P[1] * m_Calc[0].Length / 2.0;
 					m_Calc[0].Q[0] = m_Calc[0].Q[1] + m_Calc[0].Q[2];
 					// The web area is (H − number of flanges × t2) × t1.
-					m_Calc[0].A_Web = Math.Round((m_Consider[0].H - (double)m_NumOfFlanges * m_Consider[0].t2) * m_Consider[0].t1, 2);
+					m_Calc[0].A_Web = Math.Round((m_Consider[0].H - m_NumOfFlanges * m_Consider[0].t2) * m_Consider[0].t1, 2);
 					m_Calc[0].Tau = Math.Round(m_Calc[0].Q[0] / m_Calc[0].A_Web, 0);
 					m_Calc[0].TauPerF = m_Calc[0].Tau / m_Calc[0].Fs[0];
 					if (m_Calc[0].TauPerF < 1.0)
@@ -325,7 +325,7 @@ namespace kasetsu.ashiba
 				}
 				m_Calc[1].Q[1] = Math.Round(m_Calc[1].P[1] * m_Calc[1].Length, 0);
 				m_Calc[1].Q[0] = m_Calc[1].Q[1] + m_Calc[1].Q[2];
-				m_Calc[1].A_Web = (m_Consider[1].H - (double)m_NumOfFlanges * m_Consider[1].t2) * m_Consider[1].t1;
+				m_Calc[1].A_Web = (m_Consider[1].H - m_NumOfFlanges * m_Consider[1].t2) * m_Consider[1].t1;
 				m_Calc[1].Tau = Math.Round(m_Calc[1].Q[0] / m_Calc[1].A_Web, 0);
 				m_Calc[1].TauPerF = m_Calc[1].Tau / m_Calc[1].Fs[0];
 				if (m_Calc[1].TauPerF < 1.0)
@@ -383,7 +383,7 @@ namespace kasetsu.ashiba
 				}
 				// The weld size is 1.3√t, e.g. t = 16 gives 5.2.
 				siss = 1.3 * Math.Sqrt(m_Consider[4].t1);
-				m_Consider[2].t1 = m_Consider[1].H - (double)m_NumOfFlanges * (m_Consider[1].t2 + sibs);
+				m_Consider[2].t1 = m_Consider[1].H - m_NumOfFlanges * (m_Consider[1].t2 + sibs);
 				// The throat area is 0.7 × size × (length − 2 × size) × 2 welds.
 				m_Calc[2].A_Web = Math.Round(0.7 * siss * (m_Consider[2].t1 - 2.0 * siss) * 2.0, 2);
 				m_Calc[2].Tau = Math.Round(m_Calc[1].Q[0] / m_Calc[2].A_Web, 0);
@@ -417,7 +417,7 @@ namespace kasetsu.ashiba
 				// The anchor tension is the moment divided by the lever arm anj and the number of
 				// anchors annt.
 				anj = m_Consider[3].H / 2.0 + m_Consider[1].H * 2.0 / 3.0;
-				anT = m_Calc[1].M[0] / (anj * (double)annt);
+				anT = m_Calc[1].M[0] / (anj * annt);
 				// Tension allowable under shear is min(1.4·ft − 1.6·τ, ft).
 				m_Calc[3].Ft[1] = 1.4 * m_Calc[3].Ft[0] - 1.6 * m_Calc[3].Tau;
 				if (m_Calc[3].Ft[1] < m_Calc[3].Ft[0])

@@ -200,12 +200,12 @@ public partial class FrmHariBuraJi : Form
 			m_LBeam_AshibaDimension[2] = m_Calc[1].Length - m_LBeam_AshibaDimension[0] - m_LBeam_AshibaDimension[1];
 			// An out-of-range bolt index throws here and is reported through the catch.
 			m_Consider[3].Name = DB.DbBolt[cmbAn.SelectedIndex].名称;
-			andd = (double)DB.DbBolt[cmbAn.SelectedIndex].軸径.Value / 10.0;
+			andd = DB.DbBolt[cmbAn.SelectedIndex].軸径.Value / 10.0;
 			m_Calc[3].A_Flanges = DB.DbBolt[cmbAn.SelectedIndex].軸断面積.Value;
 			// Table values are scaled by 1000 and divided by the shaft area to give a value per
 			// unit area. A shear of 10 on an area of 2 gives 5000.
-			m_Calc[3].Fs[0] = (double)DB.DbBolt[cmbAn.SelectedIndex]._1面せん断.Value * 1000.0 / m_Calc[3].A_Flanges;
-			m_Calc[3].Ft[0] = (double)DB.DbBolt[cmbAn.SelectedIndex].許容引張力.Value * 1000.0 / m_Calc[3].A_Flanges;
+			m_Calc[3].Fs[0] = DB.DbBolt[cmbAn.SelectedIndex]._1面せん断.Value * 1000.0 / m_Calc[3].A_Flanges;
+			m_Calc[3].Ft[0] = DB.DbBolt[cmbAn.SelectedIndex].許容引張力.Value * 1000.0 / m_Calc[3].A_Flanges;
 			m_Consider[3].Num = annt + annc;
 			anFa = 70.0;
 			m_Consider[4].t1 = BPdata[0] / 10;
@@ -263,7 +263,7 @@ public partial class FrmHariBuraJi : Form
 			this.m_NumOfFlanges = 2;
 			for (int i = 0; i < DB.DbH_Stl.Count; i++)
 			{
-				this.cmbHari2.Items.Add((object)DB.DbH_Stl[i].名称);
+				this.cmbHari2.Items.Add(DB.DbH_Stl[i].名称);
 			}
 		}
 		else if (this.cmbHari1.SelectedIndex == 1)
@@ -272,7 +272,7 @@ public partial class FrmHariBuraJi : Form
 			this.m_NumOfFlanges = 1;
 			for (int j = 0; j < DB.DbL_Stl.Count; j++)
 			{
-				this.cmbHari2.Items.Add((object)DB.DbL_Stl[j].名称);
+				this.cmbHari2.Items.Add(DB.DbL_Stl[j].名称);
 			}
 		}
 		else if (this.cmbHari1.SelectedIndex == 2)
@@ -281,7 +281,7 @@ public partial class FrmHariBuraJi : Form
 			this.m_NumOfFlanges = 2;
 			for (int k = 0; k < DB.DbC_Stl.Count; k++)
 			{
-				this.cmbHari2.Items.Add((object)DB.DbC_Stl[k].名称);
+				this.cmbHari2.Items.Add(DB.DbC_Stl[k].名称);
 			}
 		}
 		Value_Changed(sender, e);

@@ -87,7 +87,7 @@ public partial class FrmHariBuraJi : Form
                 m_Ashi.W_Fc2_Permissibleload = 29800.0;
             }
         }
-        m_Ashi.W_LoadSum = m_Ashi.W_Load_Permissibleload * (double)m_Ashi.NumOfLayers;
+        m_Ashi.W_LoadSum = m_Ashi.W_Load_Permissibleload * m_Ashi.NumOfLayers;
         m_Ashi.W_MaxSum = m_Ashi.W_DeadSum + m_Ashi.W_LoadSum;
         if (IsBeam)
         {
@@ -233,7 +233,7 @@ public partial class FrmHariBuraJi : Form
             m_Calc[0].Q[1] = m_Calc[0].P[1] * m_Calc[0].Length / 2.0;
             m_Calc[0].Q[0] = m_Calc[0].Q[1] + m_Calc[0].Q[2];
             // Web area is (H − flanges·t2)·t1. For example, (200 − 2·12)·8 = 1408.
-            m_Calc[0].A_Web = Math.Round((m_Consider[0].H - (double)m_NumOfFlanges * m_Consider[0].t2) * m_Consider[0].t1, 2);
+            m_Calc[0].A_Web = Math.Round((m_Consider[0].H - m_NumOfFlanges * m_Consider[0].t2) * m_Consider[0].t1, 2);
             m_Calc[0].Tau = Math.Round(m_Calc[0].Q[0] / m_Calc[0].A_Web, 0);
             m_Calc[0].TauPerF = m_Calc[0].Tau / m_Calc[0].Fs[0];
             if (m_Calc[0].TauPerF < 1.0)
@@ -336,7 +336,7 @@ public partial class FrmHariBuraJi : Form
         // Uniform load over the full cantilever length.
         m_Calc[1].Q[1] = Math.Round(m_Calc[1].P[1] * m_Calc[1].Length, 0);
         m_Calc[1].Q[0] = m_Calc[1].Q[1] + m_Calc[1].Q[2];
-        m_Calc[1].A_Web = (m_Consider[1].H - (double)m_NumOfFlanges * m_Consider[1].t2) * m_Consider[1].t1;
+        m_Calc[1].A_Web = (m_Consider[1].H - m_NumOfFlanges * m_Consider[1].t2) * m_Consider[1].t1;
         m_Calc[1].Tau = Math.Round(m_Calc[1].Q[0] / m_Calc[1].A_Web, 0);
         m_Calc[1].TauPerF = m_Calc[1].Tau / m_Calc[1].Fs[0];
         if (m_Calc[1].TauPerF < 1.0)
@@ -397,7 +397,7 @@ public partial class FrmHariBuraJi : Form
         // Weld size is 1.3·√t of plate [4]; for example, t = 16 gives 5.2. The area counts a 0.7
         // throat, length less 2·size at each end, and two weld lines.
         siss = 1.3 * Math.Sqrt(m_Consider[4].t1);
-        m_Consider[2].t1 = m_Consider[1].H - (double)m_NumOfFlanges * (m_Consider[1].t2 + sibs);
+        m_Consider[2].t1 = m_Consider[1].H - m_NumOfFlanges * (m_Consider[1].t2 + sibs);
         m_Calc[2].A_Web = Math.Round(0.7 * siss * (m_Consider[2].t1 - 2.0 * siss) * 2.0, 2);
         m_Calc[2].Tau = Math.Round(m_Calc[1].Q[0] / m_Calc[2].A_Web, 0);
         m_Calc[2].TauPerF = m_Calc[2].Tau / m_Calc[1].Fs[0];
@@ -429,7 +429,7 @@ public partial class FrmHariBuraJi : Form
         }
         // Tension lever arm is H₃/2 + 2H₁/3. Bolt tension is M / (arm × annt).
         anj = m_Consider[3].H / 2.0 + m_Consider[1].H * 2.0 / 3.0;
-        anT = m_Calc[1].M[0] / (anj * (double)annt);
+        anT = m_Calc[1].M[0] / (anj * annt);
         // Combined tension–shear allowable 1.4ft − 1.6τ, capped at ft. For example, ft = 100 and τ
         // = 30 give 92.
         m_Calc[3].Ft[1] = 1.4 * m_Calc[3].Ft[0] - 1.6 * m_Calc[3].Tau;
