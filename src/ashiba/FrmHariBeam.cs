@@ -1,5 +1,3 @@
-using kasetsu;
-using kasetsu.ashiba;
 using System;
 using System.Windows.Forms;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using kasetsu.ClsValue;
-using kasetsu.C_CommonModule;
 
 // ReSharper disable All
 
