@@ -731,10 +731,10 @@ namespace kasetsu.buzai
             this.aSHIBADataGridView.TabIndex = 1;
             this.toolTip1.SetToolTip(this.aSHIBADataGridView, "\r\n");
             this.aSHIBADataGridView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.aSHIBADataGridView_CellContentClick);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeAshibaTabsToolStrip();
+            this.InitializeKataTabs();
+            this.InitializeKouzaiTabs();
+            this.InitializeBoltTabAndForm();
         }
 
         #endregion

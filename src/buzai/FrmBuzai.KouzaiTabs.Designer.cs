@@ -5,7 +5,7 @@ namespace kasetsu.buzai
     partial class FrmBuzai
     {
 
-        private void InitializeComponentPart4()
+        private void InitializeKouzaiTabs()
         {
             const float factor = 1.0f;
 

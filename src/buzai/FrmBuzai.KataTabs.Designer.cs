@@ -3,7 +3,7 @@ namespace kasetsu.buzai
     using kasetsu.Models;
 public partial class FrmBuzai
 {
-	private void InitializeComponentPart3()
+	private void InitializeKataTabs()
 	{
 		System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
 		System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();

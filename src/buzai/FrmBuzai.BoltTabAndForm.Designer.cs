@@ -7,7 +7,7 @@ using kasetsu.Models;
 namespace kasetsu.buzai;
 public partial class FrmBuzai
 {
-    private void InitializeComponentPart5()
+    private void InitializeBoltTabAndForm()
     {
         DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
         DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
