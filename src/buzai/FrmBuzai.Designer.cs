@@ -497,7 +497,7 @@ namespace kasetsu.buzai
             this.tabAshiba.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
             this.tabAshiba.TabIndex = 0;
             this.tabAshiba.SelectedIndexChanged += new System.EventHandler(this.tabAshiba_SelectedIndexChanged);
-            this.tabAshiba.Deselecting += new System.Windows.Forms.TabControlCancelEventHandler(this.tabControl1_Deselecting);
+            this.tabAshiba.Deselecting += new System.Windows.Forms.TabControlCancelEventHandler(this.tabAshiba_Deselecting);
             // 
             // tabPage23
             // 

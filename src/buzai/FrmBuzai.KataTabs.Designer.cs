@@ -404,9 +404,9 @@ public partial class FrmBuzai
 		this.cHAINDataGridView.Size = new System.Drawing.Size(1126, 734);
 		this.cHAINDataGridView.TabIndex = 0;
 		//
-		//dataGridView13_CellContentClick
+		//cHAINDataGridView_CellContentClick
 		//
-		this.cHAINDataGridView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView13_CellContentClick);
+		this.cHAINDataGridView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.cHAINDataGridView_CellContentClick);
 		//
 		//iDDataGridViewTextBoxColumn13
 		//

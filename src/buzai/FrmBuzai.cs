@@ -585,7 +585,7 @@ namespace kasetsu.buzai
                             // The new part takes the scaffold ID from column 1 of the current row
                             // in the scaffold list. A DBNull there gives 0, so the part is linked
                             // to no listed scaffold.
-                            int aId = this.aSHIBALISTDataGridView[1, this.aSHIBALISTDataGridView.CurrentCell.RowIndex].Value != DBNull.Value ? Convert.ToInt32(this.aSHIBALISTDataGridView[1, this.aSHIBALISTDataGridView.CurrentCell.RowIndex].Value) : 0;
+                            int ashibaId = this.aSHIBALISTDataGridView[1, this.aSHIBALISTDataGridView.CurrentCell.RowIndex].Value != DBNull.Value ? Convert.ToInt32(this.aSHIBALISTDataGridView[1, this.aSHIBALISTDataGridView.CurrentCell.RowIndex].Value) : 0;
                             foreach (Ashiba item in DB.DbAshiba)
                             {
                                 // The first item whose ID is still 0 and that has no scaffold ID
@@ -593,13 +593,13 @@ namespace kasetsu.buzai
                                 // given only in Save_Data, so unsaved rows keep ID 0 until then.
                                 if (item.ID == 0 && item.足場Id == null)
                                 {
-                                    item.足場Id = aId;
+                                    item.足場Id = ashibaId;
                                     break;
                                 }
                             }
                             // The parts grid is filtered again so the row just added shows up
                             // under the selected scaffold.
-                            ViewChandeAshibaId();
+                            ShowSelectedAshibaParts();
                             break;
                         case 2:
                             this.hariwakuBindingSource.AddNew();
@@ -842,7 +842,7 @@ namespace kasetsu.buzai
         /// <summary>
         /// タブページが変更された際の処理：入力チェック
         /// </summary>
-        private void tabControl1_Deselecting(object sender, TabControlCancelEventArgs e)
+        private void tabAshiba_Deselecting(object sender, TabControlCancelEventArgs e)
         {
             if (!Check_Data())
             {
@@ -875,10 +875,10 @@ namespace kasetsu.buzai
         private void aSHIBALISTDataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             //選択したセルの行に表示されているIDを取得する
-            ViewChandeAshibaId();
+            ShowSelectedAshibaParts();
         }
 
-        private void dataGridView13_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void cHAINDataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
         }
@@ -896,10 +896,10 @@ namespace kasetsu.buzai
                 return;
             }
             // The current cell becomes null when the grid loses its rows or its selection.
-            // ViewChandeAshibaId would throw on a null current cell.
+            // ShowSelectedAshibaParts would throw on a null current cell.
             if (this.aSHIBALISTDataGridView.CurrentCell != null)
             {
-                ViewChandeAshibaId();
+                ShowSelectedAshibaParts();
             }
 
         }
@@ -915,7 +915,7 @@ namespace kasetsu.buzai
             // active.
             if (this.tabAshiba.SelectedIndex == 1)
             {
-                ViewChandeAshibaId();
+                ShowSelectedAshibaParts();
             }
 
 
@@ -923,17 +923,17 @@ namespace kasetsu.buzai
         /// <summary>
         /// 足場部材の受注Idに紐づく部品表を表示
         /// </summary>
-        private void ViewChandeAshibaId()
+        private void ShowSelectedAshibaParts()
         {
 
             // This needs a current cell in the scaffold list, and column 1 of that row must
             // convert to an int. The part grid gets a new list holding only the parts whose 足場Id
             // matches that value.
-            int ashiId =Convert.ToInt32(this.aSHIBALISTDataGridView[1, this.aSHIBALISTDataGridView.CurrentCell.RowIndex].Value);
-            var dbData = DB.DbAshiba.Where(r => r.足場Id == ashiId).ToList();
+            int ashibaId =Convert.ToInt32(this.aSHIBALISTDataGridView[1, this.aSHIBALISTDataGridView.CurrentCell.RowIndex].Value);
+            var parts = DB.DbAshiba.Where(r => r.足場Id == ashibaId).ToList();
             // Setting DataSource here replaces the binding to ashibaBindingSource, so the part
             // grid shows the filtered list instead of the whole collection.
-            this.aSHIBADataGridView.DataSource = dbData;
+            this.aSHIBADataGridView.DataSource = parts;
 
         }
 
