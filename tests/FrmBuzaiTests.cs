@@ -42,7 +42,7 @@ namespace kasetsu.Tests
             var frm = ui.Open<FrmBuzai>("部材");
             var tabBuzai = Ui.Find<TabControl>(frm, "tabBuzai");
             var kotei = Ui.Field<int[]>(frm, "kotei");
-            foreach (var inner in new[] { "tabAshiba", "tabContorolKata", "tabKouzai" })
+            foreach (var inner in new[] { "tabAshiba", "tabKata", "tabKouzai" })
             {
                 tabBuzai.SelectedIndex = tabBuzai.TabPages.IndexOf((TabPage)Ui.Find<TabControl>(frm, inner).Parent);
                 var tabs = Ui.Find<TabControl>(frm, inner);

@@ -201,7 +201,7 @@ public partial class FrmBuzai
         // tabPage71
         // 
         tabPage71.BackColor = System.Drawing.Color.Transparent;
-        tabPage71.Controls.Add(this.tabContorolKata);
+        tabPage71.Controls.Add(this.tabKata);
         tabPage71.Font = new Font("ＭＳ Ｐゴシック", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
         tabPage71.Location = new Point(4, 30);
         tabPage71.Name = "tabPage71";
@@ -266,7 +266,7 @@ public partial class FrmBuzai
         ((ISupportInitialize)jisedaiBindingSource).EndInit();
         toolStrip1.ResumeLayout(false);
         toolStrip1.PerformLayout();
-        tabContorolKata.ResumeLayout(false);
+        tabKata.ResumeLayout(false);
         tabPage30.ResumeLayout(false);
         ((ISupportInitialize)sEKIITADataGridView).EndInit();
         ((ISupportInitialize)sekiitaBindingSource).EndInit();

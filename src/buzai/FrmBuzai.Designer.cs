@@ -115,7 +115,7 @@ namespace kasetsu.buzai
             this.tsBtnDelete = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.TsBtnQuestion = new System.Windows.Forms.ToolStripButton();
-            this.tabContorolKata = new System.Windows.Forms.TabControl();
+            this.tabKata = new System.Windows.Forms.TabControl();
             this.tabPage30 = new System.Windows.Forms.TabPage();
             this.sEKIITADataGridView = new System.Windows.Forms.DataGridView();
             this.iDDataGridViewTextBoxColumn8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -418,7 +418,7 @@ namespace kasetsu.buzai
             ((System.ComponentModel.ISupportInitialize)(this.jisedaidataGridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.jisedaiBindingSource)).BeginInit();
             this.toolStrip1.SuspendLayout();
-            this.tabContorolKata.SuspendLayout();
+            this.tabKata.SuspendLayout();
             this.tabPage30.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.sEKIITADataGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.sekiitaBindingSource)).BeginInit();
@@ -838,7 +838,7 @@ namespace kasetsu.buzai
         private System.Windows.Forms.ToolStripButton tsBtnDelete;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
         private System.Windows.Forms.ToolStripButton TsBtnQuestion;
-        private System.Windows.Forms.TabControl tabContorolKata;
+        private System.Windows.Forms.TabControl tabKata;
         private System.Windows.Forms.TabPage tabPage30;
         private System.Windows.Forms.DataGridView sEKIITADataGridView;
         private System.Windows.Forms.DataGridViewTextBoxColumn iDDataGridViewTextBoxColumn8;

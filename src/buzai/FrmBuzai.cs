@@ -13,7 +13,7 @@ namespace kasetsu.buzai
     {
         /// <summary>
         /// There is one entry per grid, as the delete handler indexes it: tabAshiba.SelectedIndex,
-        /// 6 + tabContorolKata.SelectedIndex, 16 + tabKouzai.SelectedIndex. Each value is the
+        /// 6 + tabKata.SelectedIndex, 16 + tabKouzai.SelectedIndex. Each value is the
         /// number of leading rows that delete refuses to remove.
         /// </summary>
         private readonly int[] kotei = new int[23] { 3, 30, 3, 6, 6, 14, 4, 7, 10, 4, 2, 5, 1, 1, 1, 3, 53, 5, 39, 16, 5, 0, 5 };
@@ -619,7 +619,7 @@ namespace kasetsu.buzai
                     }
                     break;
                 case 1:
-                    switch (tabContorolKata.SelectedIndex)
+                    switch (tabKata.SelectedIndex)
                     {
                         case 0:
                             this.sekiitaBindingSource.AddNew();
@@ -724,7 +724,7 @@ namespace kasetsu.buzai
             try
             {
                 // 既存の行の場合は終了
-                if (ActDGV().CurrentCell.RowIndex < this.kotei[this.tabBuzai.SelectedIndex == 0 ? this.tabAshiba.SelectedIndex : this.tabBuzai.SelectedIndex == 1 ? 6 + this.tabContorolKata.SelectedIndex : 16 + this.tabKouzai.SelectedIndex])
+                if (ActDGV().CurrentCell.RowIndex < this.kotei[this.tabBuzai.SelectedIndex == 0 ? this.tabAshiba.SelectedIndex : this.tabBuzai.SelectedIndex == 1 ? 6 + this.tabKata.SelectedIndex : 16 + this.tabKouzai.SelectedIndex])
                 {
                     ClsMes.Exclamation("既存データの削除はできません");
                     return;
@@ -790,7 +790,7 @@ namespace kasetsu.buzai
                             return this.tATEWAKUDataGridView;
                     }
                 case 1:
-                    switch (tabContorolKata.SelectedIndex)
+                    switch (tabKata.SelectedIndex)
                     {
                         case 0:
                             return this.sEKIITADataGridView;
