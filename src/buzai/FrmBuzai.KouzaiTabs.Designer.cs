@@ -7,8 +7,6 @@ namespace kasetsu.buzai
 
         private void InitializeKouzaiTabs()
         {
-            const float factor = 1.0f;
-
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle20 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle21 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -27,7 +25,7 @@ namespace kasetsu.buzai
             this.iDDataGridViewTextBoxColumn18.Frozen = true;
             this.iDDataGridViewTextBoxColumn18.HeaderText = "ID";
             this.iDDataGridViewTextBoxColumn18.Name = "iDDataGridViewTextBoxColumn18";
-            this.iDDataGridViewTextBoxColumn18.Width = (int)(30 * factor);
+            this.iDDataGridViewTextBoxColumn18.Width = 30;
             //
             // 名称DataGridViewTextBoxColumn16
             //
@@ -35,7 +33,7 @@ namespace kasetsu.buzai
             this.名称DataGridViewTextBoxColumn16.Frozen = true;
             this.名称DataGridViewTextBoxColumn16.HeaderText = "名称";
             this.名称DataGridViewTextBoxColumn16.Name = "名称DataGridViewTextBoxColumn16";
-            this.名称DataGridViewTextBoxColumn16.Width = (int)(200 * factor);
+            this.名称DataGridViewTextBoxColumn16.Width = 200;
             //
             // h1DataGridViewTextBoxColumn
             //
@@ -228,7 +226,7 @@ namespace kasetsu.buzai
             this.iDDataGridViewTextBoxColumn19.Frozen = true;
             this.iDDataGridViewTextBoxColumn19.HeaderText = "ID";
             this.iDDataGridViewTextBoxColumn19.Name = "iDDataGridViewTextBoxColumn19";
-            this.iDDataGridViewTextBoxColumn19.Width = (int)(30 * factor);
+            this.iDDataGridViewTextBoxColumn19.Width = 30;
             //
             // 名称DataGridViewTextBoxColumn17
             //
@@ -236,7 +234,7 @@ namespace kasetsu.buzai
             this.名称DataGridViewTextBoxColumn17.Frozen = true;
             this.名称DataGridViewTextBoxColumn17.HeaderText = "名称";
             this.名称DataGridViewTextBoxColumn17.Name = "名称DataGridViewTextBoxColumn17";
-            this.名称DataGridViewTextBoxColumn17.Width = (int)(200 * factor);
+            this.名称DataGridViewTextBoxColumn17.Width = 200;
             //
             // hDataGridViewTextBoxColumn7
             //
@@ -429,7 +427,7 @@ namespace kasetsu.buzai
             this.iDDataGridViewTextBoxColumn20.Frozen = true;
             this.iDDataGridViewTextBoxColumn20.HeaderText = "ID";
             this.iDDataGridViewTextBoxColumn20.Name = "iDDataGridViewTextBoxColumn20";
-            this.iDDataGridViewTextBoxColumn20.Width = (int)(30 * factor);
+            this.iDDataGridViewTextBoxColumn20.Width = 30;
             //
             // 名称DataGridViewTextBoxColumn18
             //
@@ -437,7 +435,7 @@ namespace kasetsu.buzai
             this.名称DataGridViewTextBoxColumn18.Frozen = true;
             this.名称DataGridViewTextBoxColumn18.HeaderText = "名称";
             this.名称DataGridViewTextBoxColumn18.Name = "名称DataGridViewTextBoxColumn18";
-            this.名称DataGridViewTextBoxColumn18.Width = (int)(200 * factor);
+            this.名称DataGridViewTextBoxColumn18.Width = 200;
             //
             // hDataGridViewTextBoxColumn8
             //
@@ -630,7 +628,7 @@ namespace kasetsu.buzai
             this.iDDataGridViewTextBoxColumn21.Frozen = true;
             this.iDDataGridViewTextBoxColumn21.HeaderText = "ID";
             this.iDDataGridViewTextBoxColumn21.Name = "iDDataGridViewTextBoxColumn21";
-            this.iDDataGridViewTextBoxColumn21.Width = (int)(30 * factor);
+            this.iDDataGridViewTextBoxColumn21.Width = 30;
             //
             // 名称DataGridViewTextBoxColumn19
             //
@@ -638,7 +636,7 @@ namespace kasetsu.buzai
             this.名称DataGridViewTextBoxColumn19.Frozen = true;
             this.名称DataGridViewTextBoxColumn19.HeaderText = "名称";
             this.名称DataGridViewTextBoxColumn19.Name = "名称DataGridViewTextBoxColumn19";
-            this.名称DataGridViewTextBoxColumn19.Width = (int)(200 * factor);
+            this.名称DataGridViewTextBoxColumn19.Width = 200;
             //
             // hDataGridViewTextBoxColumn9
             //
@@ -831,7 +829,7 @@ namespace kasetsu.buzai
             this.iDDataGridViewTextBoxColumn22.Frozen = true;
             this.iDDataGridViewTextBoxColumn22.HeaderText = "ID";
             this.iDDataGridViewTextBoxColumn22.Name = "iDDataGridViewTextBoxColumn22";
-            this.iDDataGridViewTextBoxColumn22.Width = (int)(30 * factor);
+            this.iDDataGridViewTextBoxColumn22.Width = 30;
             //
             // 名称DataGridViewTextBoxColumn20
             //
@@ -839,7 +837,7 @@ namespace kasetsu.buzai
             this.名称DataGridViewTextBoxColumn20.Frozen = true;
             this.名称DataGridViewTextBoxColumn20.HeaderText = "名称";
             this.名称DataGridViewTextBoxColumn20.Name = "名称DataGridViewTextBoxColumn20";
-            this.名称DataGridViewTextBoxColumn20.Width = (int)(200 * factor);
+            this.名称DataGridViewTextBoxColumn20.Width = 200;
             //
             // hDataGridViewTextBoxColumn10
             //
