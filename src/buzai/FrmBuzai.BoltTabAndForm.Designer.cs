@@ -175,9 +175,9 @@ public partial class FrmBuzai
         許容引張力DataGridViewTextBoxColumn.HeaderText = "許容引張力";
         許容引張力DataGridViewTextBoxColumn.Name = "許容引張力DataGridViewTextBoxColumn";
         boltBindingSource.DataSource = typeof(kasetsu.Models.Bolt);
-        tabBuzai.Controls.Add(this.tabPage70);
-        tabBuzai.Controls.Add(this.tabPage71);
-        tabBuzai.Controls.Add(this.tabPage72);
+        tabBuzai.Controls.Add(this.tabPageAshiba);
+        tabBuzai.Controls.Add(this.tabPageKata);
+        tabBuzai.Controls.Add(this.tabPageKouzai);
         tabBuzai.Dock = DockStyle.Fill;
         tabBuzai.Font = new Font("Yu Gothic UI", 12F, FontStyle.Regular, GraphicsUnit.Point, 128);
         tabBuzai.Location = new Point(0, 25);
@@ -186,41 +186,41 @@ public partial class FrmBuzai
         tabBuzai.Size = new Size(1148, 803);
         tabBuzai.TabIndex = 4;
         // 
-        // tabPage70
+        // tabPageAshiba
         // 
-        tabPage70.BackColor = System.Drawing.Color.Transparent;
-        tabPage70.Controls.Add(this.tabAshiba);
-        tabPage70.Font = new Font("ＭＳ Ｐゴシック", 9F, FontStyle.Regular, GraphicsUnit.Point, 128);
-        tabPage70.Location = new Point(4, 30);
-        tabPage70.Name = "tabPage70";
-        tabPage70.Padding = new Padding(3);
-        tabPage70.Size = new Size(1140, 769);
-        tabPage70.TabIndex = 0;
-        tabPage70.Text = "足場関係";
+        tabPageAshiba.BackColor = System.Drawing.Color.Transparent;
+        tabPageAshiba.Controls.Add(this.tabAshiba);
+        tabPageAshiba.Font = new Font("ＭＳ Ｐゴシック", 9F, FontStyle.Regular, GraphicsUnit.Point, 128);
+        tabPageAshiba.Location = new Point(4, 30);
+        tabPageAshiba.Name = "tabPageAshiba";
+        tabPageAshiba.Padding = new Padding(3);
+        tabPageAshiba.Size = new Size(1140, 769);
+        tabPageAshiba.TabIndex = 0;
+        tabPageAshiba.Text = "足場関係";
         // 
-        // tabPage71
+        // tabPageKata
         // 
-        tabPage71.BackColor = System.Drawing.Color.Transparent;
-        tabPage71.Controls.Add(this.tabKata);
-        tabPage71.Font = new Font("ＭＳ Ｐゴシック", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
-        tabPage71.Location = new Point(4, 30);
-        tabPage71.Name = "tabPage71";
-        tabPage71.Padding = new Padding(3);
-        tabPage71.Size = new Size(1140, 769);
-        tabPage71.TabIndex = 1;
-        tabPage71.Text = "型枠関係";
+        tabPageKata.BackColor = System.Drawing.Color.Transparent;
+        tabPageKata.Controls.Add(this.tabKata);
+        tabPageKata.Font = new Font("ＭＳ Ｐゴシック", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
+        tabPageKata.Location = new Point(4, 30);
+        tabPageKata.Name = "tabPageKata";
+        tabPageKata.Padding = new Padding(3);
+        tabPageKata.Size = new Size(1140, 769);
+        tabPageKata.TabIndex = 1;
+        tabPageKata.Text = "型枠関係";
         // 
-        // tabPage72
+        // tabPageKouzai
         // 
-        tabPage72.BackColor = System.Drawing.Color.Transparent;
-        tabPage72.Controls.Add(this.tabKouzai);
-        tabPage72.Font = new Font("ＭＳ Ｐゴシック", 9F, FontStyle.Regular, GraphicsUnit.Point, 128);
-        tabPage72.Location = new Point(4, 30);
-        tabPage72.Name = "tabPage72";
-        tabPage72.Padding = new Padding(3);
-        tabPage72.Size = new Size(1140, 769);
-        tabPage72.TabIndex = 2;
-        tabPage72.Text = "鋼材他";
+        tabPageKouzai.BackColor = System.Drawing.Color.Transparent;
+        tabPageKouzai.Controls.Add(this.tabKouzai);
+        tabPageKouzai.Font = new Font("ＭＳ Ｐゴシック", 9F, FontStyle.Regular, GraphicsUnit.Point, 128);
+        tabPageKouzai.Location = new Point(4, 30);
+        tabPageKouzai.Name = "tabPageKouzai";
+        tabPageKouzai.Padding = new Padding(3);
+        tabPageKouzai.Size = new Size(1140, 769);
+        tabPageKouzai.TabIndex = 2;
+        tabPageKouzai.Text = "鋼材他";
         // 
         // FrmBuzai
         // 
@@ -320,9 +320,9 @@ public partial class FrmBuzai
         ((ISupportInitialize)bOLTDataGridView).EndInit();
         ((ISupportInitialize)boltBindingSource).EndInit();
         tabBuzai.ResumeLayout(false);
-        tabPage70.ResumeLayout(false);
-        tabPage71.ResumeLayout(false);
-        tabPage72.ResumeLayout(false);
+        tabPageAshiba.ResumeLayout(false);
+        tabPageKata.ResumeLayout(false);
+        tabPageKouzai.ResumeLayout(false);
         ResumeLayout(false);
         PerformLayout();
     }

@@ -385,9 +385,9 @@ namespace kasetsu.buzai
             this.許容引張力DataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.boltBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.tabBuzai = new System.Windows.Forms.TabControl();
-            this.tabPage70 = new System.Windows.Forms.TabPage();
-            this.tabPage71 = new System.Windows.Forms.TabPage();
-            this.tabPage72 = new System.Windows.Forms.TabPage();
+            this.tabPageAshiba = new System.Windows.Forms.TabPage();
+            this.tabPageKata = new System.Windows.Forms.TabPage();
+            this.tabPageKouzai = new System.Windows.Forms.TabPage();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.tabAshiba.SuspendLayout();
             this.tabPage23.SuspendLayout();
@@ -472,9 +472,9 @@ namespace kasetsu.buzai
             ((System.ComponentModel.ISupportInitialize)(this.bOLTDataGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.boltBindingSource)).BeginInit();
             this.tabBuzai.SuspendLayout();
-            this.tabPage70.SuspendLayout();
-            this.tabPage71.SuspendLayout();
-            this.tabPage72.SuspendLayout();
+            this.tabPageAshiba.SuspendLayout();
+            this.tabPageKata.SuspendLayout();
+            this.tabPageKouzai.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabAshiba
@@ -1108,9 +1108,9 @@ namespace kasetsu.buzai
         private System.Windows.Forms.DataGridViewTextBoxColumn 許容引張力DataGridViewTextBoxColumn;
         private System.Windows.Forms.BindingSource boltBindingSource;
         private System.Windows.Forms.TabControl tabBuzai;
-        private System.Windows.Forms.TabPage tabPage70;
-        private System.Windows.Forms.TabPage tabPage71;
-        private System.Windows.Forms.TabPage tabPage72;
+        private System.Windows.Forms.TabPage tabPageAshiba;
+        private System.Windows.Forms.TabPage tabPageKata;
+        private System.Windows.Forms.TabPage tabPageKouzai;
         private System.Windows.Forms.ToolTip toolTip1;
     }
 }
