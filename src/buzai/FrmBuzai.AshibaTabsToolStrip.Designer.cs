@@ -413,7 +413,7 @@ namespace kasetsu.buzai
             this.大都市市街地DataGridViewTextBoxColumn.HeaderText = "大都市市街地";
             this.大都市市街地DataGridViewTextBoxColumn.Name = "大都市市街地DataGridViewTextBoxColumn";
             this.husokuBindingSource.DataSource = typeof(kasetsu.Models.Husoku);
-            this.tabPage2.Controls.Add(this.jisedaidataGridView1);
+            this.tabPage2.Controls.Add(this.jisedaiDataGridView);
             this.tabPage2.Location = new System.Drawing.Point(4, 25);
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Size = new System.Drawing.Size(1126, 734);
@@ -421,26 +421,26 @@ namespace kasetsu.buzai
             this.tabPage2.Text = "次世代足場";
             this.tabPage2.UseVisualStyleBackColor = true;
             // 
-            // jisedaidataGridView1
+            // jisedaiDataGridView
             // 
-            this.jisedaidataGridView1.AllowUserToAddRows = false;
-            this.jisedaidataGridView1.AllowUserToDeleteRows = false;
-            this.jisedaidataGridView1.AutoGenerateColumns = false;
-            this.jisedaidataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.jisedaidataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.jisedaiDataGridView.AllowUserToAddRows = false;
+            this.jisedaiDataGridView.AllowUserToDeleteRows = false;
+            this.jisedaiDataGridView.AutoGenerateColumns = false;
+            this.jisedaiDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.jisedaiDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.iDDataGridViewTextBoxColumn7,
             this.名称DataGridViewTextBoxColumn5,
             this.wDataGridViewTextBoxColumn3,
             this.単位DataGridViewTextBoxColumn4,
             this.許容荷重DataGridViewTextBoxColumn1});
-            this.jisedaidataGridView1.DataSource = this.jisedaiBindingSource;
-            this.jisedaidataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.jisedaidataGridView1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.jisedaidataGridView1.Location = new System.Drawing.Point(0, 0);
-            this.jisedaidataGridView1.Name = "jisedaidataGridView1";
-            this.jisedaidataGridView1.RowHeadersVisible = false;
-            this.jisedaidataGridView1.Size = new System.Drawing.Size(1126, 734);
-            this.jisedaidataGridView1.TabIndex = 0;
+            this.jisedaiDataGridView.DataSource = this.jisedaiBindingSource;
+            this.jisedaiDataGridView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.jisedaiDataGridView.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.jisedaiDataGridView.Location = new System.Drawing.Point(0, 0);
+            this.jisedaiDataGridView.Name = "jisedaiDataGridView";
+            this.jisedaiDataGridView.RowHeadersVisible = false;
+            this.jisedaiDataGridView.Size = new System.Drawing.Size(1126, 734);
+            this.jisedaiDataGridView.TabIndex = 0;
             this.iDDataGridViewTextBoxColumn7.DataPropertyName = "ID";
             this.iDDataGridViewTextBoxColumn7.HeaderText = "ID";
             this.iDDataGridViewTextBoxColumn7.Name = "iDDataGridViewTextBoxColumn7";

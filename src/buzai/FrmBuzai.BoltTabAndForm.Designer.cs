@@ -262,7 +262,7 @@ public partial class FrmBuzai
         ((ISupportInitialize)hUSOKUDataGridView).EndInit();
         ((ISupportInitialize)husokuBindingSource).EndInit();
         tabPage2.ResumeLayout(false);
-        ((ISupportInitialize)jisedaidataGridView1).EndInit();
+        ((ISupportInitialize)jisedaiDataGridView).EndInit();
         ((ISupportInitialize)jisedaiBindingSource).EndInit();
         toolStrip1.ResumeLayout(false);
         toolStrip1.PerformLayout();

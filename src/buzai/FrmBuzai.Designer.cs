@@ -97,7 +97,7 @@ namespace kasetsu.buzai
             this.大都市市街地DataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.husokuBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.tabPage2 = new System.Windows.Forms.TabPage();
-            this.jisedaidataGridView1 = new System.Windows.Forms.DataGridView();
+            this.jisedaiDataGridView = new System.Windows.Forms.DataGridView();
             this.iDDataGridViewTextBoxColumn7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.名称DataGridViewTextBoxColumn5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.wDataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -415,7 +415,7 @@ namespace kasetsu.buzai
             ((System.ComponentModel.ISupportInitialize)(this.hUSOKUDataGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.husokuBindingSource)).BeginInit();
             this.tabPage2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.jisedaidataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.jisedaiDataGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.jisedaiBindingSource)).BeginInit();
             this.toolStrip1.SuspendLayout();
             this.tabKata.SuspendLayout();
@@ -820,7 +820,7 @@ namespace kasetsu.buzai
         private System.Windows.Forms.DataGridViewTextBoxColumn 大都市市街地DataGridViewTextBoxColumn;
         private System.Windows.Forms.BindingSource husokuBindingSource;
         private System.Windows.Forms.TabPage tabPage2;
-        private System.Windows.Forms.DataGridView jisedaidataGridView1;
+        private System.Windows.Forms.DataGridView jisedaiDataGridView;
         private System.Windows.Forms.DataGridViewTextBoxColumn iDDataGridViewTextBoxColumn7;
         private System.Windows.Forms.DataGridViewTextBoxColumn 名称DataGridViewTextBoxColumn5;
         private System.Windows.Forms.DataGridViewTextBoxColumn wDataGridViewTextBoxColumn3;

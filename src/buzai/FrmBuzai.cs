@@ -783,7 +783,7 @@ namespace kasetsu.buzai
                         case 5:
                             return this.hUSOKUDataGridView;
                         case 6:
-                            return this.jisedaidataGridView1;
+                            return this.jisedaiDataGridView;
                         default:
                             // The default cases keep ActDGV from returning null, so callers can
                             // use the result without a null test.
