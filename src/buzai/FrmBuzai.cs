@@ -692,12 +692,12 @@ namespace kasetsu.buzai
             // reported here.
             DataGridView dgv = ActDGV();
 
-            int row = dgv.RowCount;
-            int col = dgv.ColumnCount;
+            int rowCount = dgv.RowCount;
+            int columnCount = dgv.ColumnCount;
 
-            for (int r = 0; r < row; r++)
+            for (int r = 0; r < rowCount; r++)
             {
-                for (int c = 0; c < col; c++)
+                for (int c = 0; c < columnCount; c++)
                 {
                     // A cell counts as blank when it is DBNull or converts to an empty string.
                     // Invariant culture is used so the length test does not depend on the user's
