@@ -356,15 +356,15 @@ public partial class FrmYoujuukou : Form
         // The pile capacity is recomputed only in manual mode. Otherwise, or when no method index
         // 0–3 is selected, varForForce[13] keeps its earlier value. Indexes 0/2 use 300 and 1/3
         // use 200, and only 0 and 1 add the shaft term over m_Consider[6].A.
-        if (IsPikeSetManual)
+        if (IsPileSetManual)
         {
             switch (cmbKouhou.SelectedIndex)
             {
                 case 0:
-                    varForForce[13] = 0.667 * (300.0 * varForForce[10] * m_Consider[5].A + (10.0 * varForForce[11] * varForFoundtion[4] / 3.0 + varForForce[12] * varForFoundtion[5] / 2.0) * m_Consider[6].A);
+                    varForForce[13] = 0.667 * (300.0 * varForForce[10] * m_Consider[5].A + (10.0 * varForForce[11] * varForFoundation[4] / 3.0 + varForForce[12] * varForFoundation[5] / 2.0) * m_Consider[6].A);
                     break;
                 case 1:
-                    varForForce[13] = 0.667 * (200.0 * varForForce[10] * m_Consider[5].A + (10.0 * varForForce[11] * varForFoundtion[4] / 3.0 + varForForce[12] * varForFoundtion[5] / 2.0) * m_Consider[6].A);
+                    varForForce[13] = 0.667 * (200.0 * varForForce[10] * m_Consider[5].A + (10.0 * varForForce[11] * varForFoundation[4] / 3.0 + varForForce[12] * varForFoundation[5] / 2.0) * m_Consider[6].A);
                     break;
                 case 2:
                     varForForce[13] = 0.667 * (300.0 * varForForce[10] * m_Consider[5].A);

@@ -210,11 +210,11 @@ namespace kasetsu.koudai
                 box.TextAlign = HorizontalAlignment.Right;
                 box.TextChanged += Value_Changed;
                 box.KeyPress += KeyPress_Syousuu;
-                box.Enter += TextBox_AllSerect;
+                box.Enter += TextBox_SelectAll;
             }
             txtTCN.TextChanged += Value_Changed;
-            txtTCN.Enter += TextBox_AllSerect;
-            textBox1.Enter += TextBox_AllSerect;
+            txtTCN.Enter += TextBox_SelectAll;
+            textBox1.Enter += TextBox_SelectAll;
             foreach (var num in new[] { numDAN, numBolt, numKui })
             {
                 num.ValueChanged += Value_Changed;

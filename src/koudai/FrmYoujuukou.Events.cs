@@ -198,12 +198,12 @@ public partial class FrmYoujuukou : Form
         ClsOut.Add_List("SIGMABP", m_Calc[5].sigma_Compression, "N2", "σ", 4);
         ClsOut.Add_List("MAGEF", m_Calc[5].varForJudge[0], "N2", "σ/f", 4);
         ClsOut.Add_List("KUIN", m_Consider[2].Name, "", "杭の名前");
-        ClsOut.Add_List("KUILL", varForFoundtion[0], "N0", "計画長さ");
-        ClsOut.Add_List("KUID", varForFoundtion[1], "N0", "先端用d");
-        ClsOut.Add_List("KUILA", varForFoundtion[2], "N0", "先端長さ　始め");
-        ClsOut.Add_List("KUILB", varForFoundtion[3], "N0", "先端長さ　終わり");
-        ClsOut.Add_List("KUILC", varForFoundtion[4], "N0", "砂質部分の長さ");
-        ClsOut.Add_List("KUILD", varForFoundtion[5], "N0", "粘性部分の長さ");
+        ClsOut.Add_List("KUILL", varForFoundation[0], "N0", "計画長さ");
+        ClsOut.Add_List("KUID", varForFoundation[1], "N0", "先端用d");
+        ClsOut.Add_List("KUILA", varForFoundation[2], "N0", "先端長さ　始め");
+        ClsOut.Add_List("KUILB", varForFoundation[3], "N0", "先端長さ　終わり");
+        ClsOut.Add_List("KUILC", varForFoundation[4], "N0", "砂質部分の長さ");
+        ClsOut.Add_List("KUILD", varForFoundation[5], "N0", "粘性部分の長さ");
         ClsOut.Add_List("KUINA", varForForce[10], "f1", "先端N値");
         ClsOut.Add_List("KUINB", varForForce[11], "f1", "砂質N値");
         ClsOut.Add_List("KUINC", varForForce[12], "f1", "粘性N値");
@@ -452,12 +452,12 @@ public partial class FrmYoujuukou : Form
         if (radKui1.Checked)
         {
             numKui.Enabled = true;
-            IsPikeSetManual = true;
+            IsPileSetManual = true;
         }
         else
         {
             numKui.Enabled = false;
-            IsPikeSetManual = false;
+            IsPileSetManual = false;
         }
 
         Value_Changed(sender, e);
@@ -468,12 +468,12 @@ public partial class FrmYoujuukou : Form
         if (radKui2.Checked)
         {
             numKui.Enabled = false;
-            IsPikeSetManual = false;
+            IsPileSetManual = false;
         }
         else
         {
             numKui.Enabled = true;
-            IsPikeSetManual = true;
+            IsPileSetManual = true;
         }
 
         Value_Changed(sender, e);
@@ -561,7 +561,7 @@ public partial class FrmYoujuukou : Form
         ClsFunc.KeyPress_Syousuu(sender, e);
     }
 
-    private void TextBox_AllSerect(object sender, EventArgs e)
+    private void TextBox_SelectAll(object sender, EventArgs e)
     {
         // The handler can be attached to any control; when the sender is not a TextBox it does
         // nothing.

@@ -20,9 +20,9 @@ namespace kasetsu.koudai
         private double m_NumOfBolt;
         private int m_TypeOfPile; // 0, 2 = 角形鋼管杭  1, 3 = 鋼管杭
         readonly double[] nyu = new double[4];
-        private bool IsPikeSetManual; // true = 杭の長さ手動設定   false = 杭の長さ自動設定
+        private bool IsPileSetManual; // true = 杭の長さ手動設定   false = 杭の長さ自動設定
         int m_LenghtOfPile;
-        readonly double[] varForFoundtion = new double[6];
+        readonly double[] varForFoundation = new double[6];
         readonly double[] varForForce = new double[14];
 
         readonly ClsValue.CalcJudge[] m_judge = new ClsValue.CalcJudge[11];
@@ -184,7 +184,7 @@ namespace kasetsu.koudai
             dataGridView1.Columns[2].ValueType = Type.GetType("System.Int32");
 
             m_TypeOfPile = 4;            //鋼管杭初期化
-            IsPikeSetManual = true;       //杭手動設定初期化
+            IsPileSetManual = true;       //杭手動設定初期化
             m_LenghtOfPile = 0;          //杭の長さ初期化
 
             cmbSityu.DataSource = DB.DbH_Stl;
@@ -254,7 +254,7 @@ namespace kasetsu.koudai
             {
                 if (txtKuib.Text == "" || txtKuib.Text == "0") result = false;    //Kuib
             }
-            if (IsPikeSetManual == true) // 杭が手動設定の時
+            if (IsPileSetManual == true) // 杭が手動設定の時
             {
                 //杭本数による判定
                 if (numKui.Value >= m_LenghtOfPile + 1)
@@ -371,33 +371,33 @@ namespace kasetsu.koudai
                 // The pile length always comes from numKui, overriding any earlier value in
                 // m_Calc[2].Length.
                 m_Calc[2].Length = (double)numKui.Value; //打設杭長さ再設定対応
-                varForFoundtion[0] = m_Calc[2].Length - m_Calc[1].Length;
-                varForFoundtion[1] = Math.Max(m_Consider[9].A, m_Consider[10].A);
+                varForFoundation[0] = m_Calc[2].Length - m_Calc[1].Length;
+                varForFoundation[1] = Math.Max(m_Consider[9].A, m_Consider[10].A);
                 // Start row for the tip average is pile length minus (4 × widest side + 1).
                 // Math.Round rounds half to even. Example: 10 - (4 × 0.5 + 1) = 7; with a width of
                 // 0.38 it is 10 - 2.52 = 7.48, which gives 7.
-                varForFoundtion[2] = Math.Round(m_Calc[2].Length - (4 * varForFoundtion[1] + 1), 0);
+                varForFoundation[2] = Math.Round(m_Calc[2].Length - (4 * varForFoundation[1] + 1), 0);
                 // Clamped to 1 because the loop below reads row i - 1. A start of 0 or less would
                 // index row -1 and throw.
-                if (varForFoundtion[2]<1) varForFoundtion[2]=1;
-                varForFoundtion[3] = m_Calc[2].Length + 1;
+                if (varForFoundation[2]<1) varForFoundation[2]=1;
+                varForFoundation[3] = m_Calc[2].Length + 1;
 
                 // These fields keep their values between calls, so the sums must be reset before
                 // every run or repeated calculations would accumulate.
-                varForFoundtion[4] = varForFoundtion[5] = varForForce[10] = varForForce[11] =
+                varForFoundation[4] = varForFoundation[5] = varForForce[10] = varForForce[11] =
                 varForForce[12] = 0; //初期化
 
-                // Sums N over grid rows from index varForFoundtion[2] - 1 to m_Calc[2].Length
+                // Sums N over grid rows from index varForFoundation[2] - 1 to m_Calc[2].Length
                 // inclusive, so the grid needs at least pile length + 1 rows. A shorter grid
                 // throws here, and the catch below reports it. Example: length 10 and width 0.5
                 // read rows 6 to 10.
-                for (int i = (int)varForFoundtion[2]; i <= varForFoundtion[3]; i++)
+                for (int i = (int)varForFoundation[2]; i <= varForFoundation[3]; i++)
                 {
                     // An empty N cell converts to 0 and still counts in the row range.
                     varForForce[10] += Convert.ToDouble(dataGridView1[2, i - 1].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
                 }
                 // Rows 0 to start - 1, the layers above the start row, split by soil type.
-                for (int i = 0; i < varForFoundtion[2]; i++)
+                for (int i = 0; i < varForFoundation[2]; i++)
                 {
                     // Only the exact text 砂質土 counts as sand. An empty cell converts to an empty
                     // string and, like any other soil name, goes to the default branch.
@@ -405,23 +405,23 @@ namespace kasetsu.koudai
                     {
                         case "砂質土":
                             varForForce[11] += Convert.ToDouble(dataGridView1[2, i].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
-                            varForFoundtion[4]++; 
+                            varForFoundation[4]++; 
                             break;
                         default:
                             varForForce[12] += Convert.ToDouble(dataGridView1[2, i].Value, System.Globalization.NumberFormatInfo.InvariantInfo);
-                            varForFoundtion[5]++;
+                            varForFoundation[5]++;
                             break;
                     }
                 }
                 // Divides by the number of rows read, end - start + 1, e.g. 11 - 7 + 1 = 5 in the
                 // example above.
-                varForForce[10] = varForForce[10] / (varForFoundtion[3] - varForFoundtion[2] + 1);
+                varForForce[10] = varForForce[10] / (varForFoundation[3] - varForFoundation[2] + 1);
                 // If no 砂質土 rows lie above the start row, the count is 0 and the average is 0,
                 // so the sand layers add nothing to the shaft term.
-                varForForce[11] = varForFoundtion[4] > 0 ? varForForce[11] / varForFoundtion[4] : 0;
+                varForForce[11] = varForFoundation[4] > 0 ? varForForce[11] / varForFoundation[4] : 0;
                 // Non-sand average scaled by 12.5. Example: N of 4 and 6 in two rows gives 10 ×
                 // 12.5 / 2 = 62.5. With no such rows it is 0, as above.
-                varForForce[12] = varForFoundtion[5] > 0 ? varForForce[12] * 12.5 / varForFoundtion[5] : 0;
+                varForForce[12] = varForFoundation[5] > 0 ? varForForce[12] * 12.5 / varForFoundation[5] : 0;
                 if (varForForce[10] >= 60) varForForce[10] = 60;
                 if (varForForce[11] >= 30) varForForce[11] = 30;
                 if (varForForce[12] >= 200) varForForce[12] = 200;
