@@ -481,51 +481,51 @@ public partial class FrmYoujuukou : Form
 
     private void BtnJouhou_Click(object sender, EventArgs e)
     {
-        // Rows stay numbered 1..m_LenghtOfPile with no gaps, which the export relies on when it
+        // Rows stay numbered 1..m_JibanDepth with no gaps, which the export relies on when it
         // maps row index k to depth k+1. numJiban's minimum keeps a new depth above the last one
         // entered.
-        var i = (int)numJiban.Value;
-        if (i == m_LenghtOfPile + 1)
+        var depth = (int)numJiban.Value;
+        if (depth == m_JibanDepth + 1)
         {
-            int tmpDgv = dataGridView1.Rows.Add();
-            dataGridView1[0, tmpDgv].Value = i;
+            int row = dataGridView1.Rows.Add();
+            dataGridView1[0, row].Value = depth;
             if (radSeisitu1.Checked)
             {
-                dataGridView1[1, tmpDgv].Value = "砂質土";
+                dataGridView1[1, row].Value = "砂質土";
             } else
             {
-                dataGridView1[1, tmpDgv].Value = "粘性土";
+                dataGridView1[1, row].Value = "粘性土";
             }
-            dataGridView1[2, tmpDgv].Value = numN.Value;
+            dataGridView1[2, row].Value = numN.Value;
 
             // The count is shown with two decimals even though it counts whole metres.
-            m_LenghtOfPile++;
-            lblJiban.Text = m_LenghtOfPile.ToString("N2", NumberFormatInfo.CurrentInfo);
-            numJiban.Value = m_LenghtOfPile + 1;
-            numJiban.Minimum = m_LenghtOfPile + 1;
+            m_JibanDepth++;
+            lblJiban.Text = m_JibanDepth.ToString("N2", NumberFormatInfo.CurrentInfo);
+            numJiban.Value = m_JibanDepth + 1;
+            numJiban.Minimum = m_JibanDepth + 1;
 
         }else
         {
             
             // A depth past the next one fills every missing metre with the same soil type and
             // N-value. With 3 rows and a depth of 6, rows 4, 5 and 6 are added.
-            for (var k = m_LenghtOfPile + 1; k <= i; k++)
+            for (var k = m_JibanDepth + 1; k <= depth; k++)
             {
-                int tmpDgv = dataGridView1.Rows.Add();
-                dataGridView1[0, tmpDgv].Value = k;
+                int row = dataGridView1.Rows.Add();
+                dataGridView1[0, row].Value = k;
                 if (radSeisitu1.Checked)
                 {
-                    dataGridView1[1, tmpDgv].Value = "砂質土";
+                    dataGridView1[1, row].Value = "砂質土";
                 } else
                 {
-                    dataGridView1[1, tmpDgv].Value = "粘性土";
+                    dataGridView1[1, row].Value = "粘性土";
                 }
-                dataGridView1[2, tmpDgv].Value = numN.Value;
+                dataGridView1[2, row].Value = numN.Value;
             }
-            m_LenghtOfPile = i;
-            lblJiban.Text = m_LenghtOfPile.ToString("N2", NumberFormatInfo.CurrentInfo);
-            numJiban.Value = m_LenghtOfPile + 1;
-            numJiban.Minimum = m_LenghtOfPile + 1;
+            m_JibanDepth = depth;
+            lblJiban.Text = m_JibanDepth.ToString("N2", NumberFormatInfo.CurrentInfo);
+            numJiban.Value = m_JibanDepth + 1;
+            numJiban.Minimum = m_JibanDepth + 1;
         }
 
         Value_Changed(sender, e);

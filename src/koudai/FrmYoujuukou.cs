@@ -21,7 +21,7 @@ namespace kasetsu.koudai
         private int m_TypeOfPile; // 0, 2 = 角形鋼管杭  1, 3 = 鋼管杭
         readonly double[] nyu = new double[4];
         private bool IsPileSetManual; // true = 杭の長さ手動設定   false = 杭の長さ自動設定
-        int m_LenghtOfPile;
+        int m_JibanDepth;
         readonly double[] varForFoundation = new double[6];
         readonly double[] varForForce = new double[14];
 
@@ -185,7 +185,7 @@ namespace kasetsu.koudai
 
             m_TypeOfPile = 4;            //鋼管杭初期化
             IsPileSetManual = true;       //杭手動設定初期化
-            m_LenghtOfPile = 0;          //杭の長さ初期化
+            m_JibanDepth = 0;          //入力済み深さ初期化
 
             cmbSityu.DataSource = DB.DbH_Stl;
             cmbSityu.DisplayMember = "名称";
@@ -257,7 +257,7 @@ namespace kasetsu.koudai
             if (IsPileSetManual == true) // 杭が手動設定の時
             {
                 //杭本数による判定
-                if (numKui.Value >= m_LenghtOfPile + 1)
+                if (numKui.Value >= m_JibanDepth + 1)
                 {
                     _ = MessageBox.Show("地盤情報量が足りていません。", "値の入力", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     result = false;
