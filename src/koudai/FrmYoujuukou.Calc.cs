@@ -30,7 +30,7 @@ public partial class FrmYoujuukou : Form
     {
         // Set to 1 by any NG check and never reset within the run. It decides the overall verdict
         // at the end.
-        byte b = 0;
+        byte anyNg = 0;
         // Must run before the moment and slenderness lines, which use this combined height.
         m_Calc[3].Height = m_Calc[2].Height + m_Calc[1].Height;
         // Row = load case (0 working, 1 wind, 2 earthquake). Column 0 adds and column 1 subtracts
@@ -109,7 +109,7 @@ public partial class FrmYoujuukou : Form
         {
             m_judge[0].Sign = "＞";
             m_judge[0].Result = "ＮＧ!!";
-            b = 1;
+            anyNg = 1;
         }
         if (m_Calc[0].varForJudge[1] < 1.0)
         {
@@ -120,7 +120,7 @@ public partial class FrmYoujuukou : Form
         {
             m_judge[1].Sign = "＞";
             m_judge[1].Result = "ＮＧ!!";
-            b = 1;
+            anyNg = 1;
         }
         m_Calc[1].sigma_Compression = Math.Round(m_ResultOfStressCalc[1, 0] / m_Consider[0].A, 2);
         m_Calc[1].sigma_Deflection = Math.Round(m_ResultOfStressCalc[1, 2] / m_Consider[0].Z, 2);
@@ -137,7 +137,7 @@ public partial class FrmYoujuukou : Form
         {
             m_judge[2].Sign = "＞";
             m_judge[2].Result = "ＮＧ!!";
-            b = 1;
+            anyNg = 1;
         }
         if (m_Calc[1].varForJudge[1] < 1.0)
         {
@@ -148,7 +148,7 @@ public partial class FrmYoujuukou : Form
         {
             m_judge[3].Sign = "＞";
             m_judge[3].Result = "ＮＧ!!";
-            b = 1;
+            anyNg = 1;
         }
         m_Calc[2].sigma_Compression = Math.Round(m_ResultOfStressCalc[2, 0] / m_Consider[0].A, 2);
         m_Calc[2].sigma_Deflection = Math.Round(m_ResultOfStressCalc[2, 2] / m_Consider[0].Z, 2);
@@ -164,7 +164,7 @@ public partial class FrmYoujuukou : Form
         {
             m_judge[4].Sign = "＞";
             m_judge[4].Result = "ＮＧ!!";
-            b = 1;
+            anyNg = 1;
         }
         if (m_Calc[2].varForJudge[1] < 1.0)
         {
@@ -175,7 +175,7 @@ public partial class FrmYoujuukou : Form
         {
             m_judge[5].Sign = "＞";
             m_judge[5].Result = "ＮＧ!!";
-            b = 1;
+            anyNg = 1;
         }
         // Half of each case's column 2 reaction; index 3 receives the governing one.
         varForForce[0] = Math.Round(m_FoundationReaction[0, 2] / 2.0, 1);
@@ -241,7 +241,7 @@ public partial class FrmYoujuukou : Form
         {
             m_judge[6].Sign = "＞";
             m_judge[6].Result = "ＮＧ!!";
-            b = 1;
+            anyNg = 1;
         }
         // Length factor of the diagonal, sqrt(h² + L²)/L. Example: h=300, L=400 gives 500/400 =
         // 1.25.
@@ -296,7 +296,7 @@ public partial class FrmYoujuukou : Form
         {
             m_judge[7].Sign = "＞";
             m_judge[7].Result = "ＮＧ!!";
-            b = 1;
+            anyNg = 1;
         }
         // Total capacity is the bolt count times the per-bolt value. Example: 4 × 12.5 = 50.
         m_Calc[5].Fs[1] = Math.Round(m_NumOfBolt * m_Calc[5].Fs[0], 2);
@@ -334,7 +334,7 @@ public partial class FrmYoujuukou : Form
         {
             m_judge[8].Sign = "＞";
             m_judge[8].Result = "ＮＧ!!";
-            b = 1;
+            anyNg = 1;
         }
         // Example: m_Calc[1].BPL_length = 10000 gives 1.3 × 100 / 10 = 13.0.
         m_Calc[0].BPL_length = Math.Round(1.3 * Math.Sqrt(m_Calc[1].BPL_length) / 10.0, 1);
@@ -351,7 +351,7 @@ public partial class FrmYoujuukou : Form
         {
             m_judge[9].Sign = "＞";
             m_judge[9].Result = "ＮＧ!!";
-            b = 1;
+            anyNg = 1;
         }
         // The pile capacity is recomputed only in manual mode. Otherwise, or when no method index
         // 0–3 is selected, varForForce[13] keeps its earlier value. Indexes 0/2 use 300 and 1/3
@@ -384,9 +384,9 @@ public partial class FrmYoujuukou : Form
         {
             m_judge[10].Sign = "＞";
             m_judge[10].Result = "ＮＧ!!";
-            b = 1;
+            anyNg = 1;
         }
-        if (b == 0)
+        if (anyNg == 0)
         {
             m_Result = "構台の安全性が確認された。";
         }
