@@ -30,34 +30,34 @@ public partial class FrmYoujuukou : Form
         // the koudai folder must already exist, or the constructor throws.
         using (var writer = new StreamWriter("./koudai/youjuukou_jiban.tex", false, Encoding.GetEncoding("Shift_JIS")))
         {
-            var cnt = dataGridView1.RowCount;
+            var rowCount = dataGridView1.RowCount;
             //項目名の追加
-            var strData = new string[cnt];
+            var labels = new string[rowCount];
             // Grid row index k holds the layer whose bottom is k+1 m, so a depth (the virtual
             // support lb, the pile length) is rounded up to whole metres and reduced by one. For
             // example, 3.7 rounds up to 4 and lands on index 3, the row labelled "3～4", and 3
             // lands on index 2, the row "2～3". The depth must be above 0 and at most the row
             // count, or this index is out of range and the export throws.
-            strData[(int)Math.Ceiling(m_Calc[1].Length) - 1] = "仮想支点" + m_Calc[1].Length.ToString("N2", NumberFormatInfo.InvariantInfo) + "m";
+            labels[(int)Math.Ceiling(m_Calc[1].Length) - 1] = "仮想支点" + m_Calc[1].Length.ToString("N2", NumberFormatInfo.InvariantInfo) + "m";
             // If the pile tip falls on the same row as the virtual support, this assignment
             // overwrites the label set above. Rows that get no label stay null, and concatenating
             // null gives an empty last cell.
-            strData[(int)Math.Ceiling(m_Calc[2].Length) - 1] = "杭先端位置" + m_Calc[2].Length.ToString("N0", NumberFormatInfo.InvariantInfo) + "m";
-            for (var i = 0; i < cnt; i++)
+            labels[(int)Math.Ceiling(m_Calc[2].Length) - 1] = "杭先端位置" + m_Calc[2].Length.ToString("N0", NumberFormatInfo.InvariantInfo) + "m";
+            for (var i = 0; i < rowCount; i++)
             {
                 // Column 0 holds the layer's bottom depth in whole metres, and each row spans one
                 // metre. A bottom of 5 is written as "4～5".
-                var sBottom = Convert.ToInt32(dataGridView1[0, i].Value, NumberFormatInfo.InvariantInfo);
-                var sTop = sBottom - 1;
-                var base_katsuji = Convert.ToString(dataGridView1[1, i].Value, NumberFormatInfo.InvariantInfo) ?? "";
-                var peeNo = Convert.ToInt32(dataGridView1[2, i].Value, NumberFormatInfo.InvariantInfo);
+                var bottom = Convert.ToInt32(dataGridView1[0, i].Value, NumberFormatInfo.InvariantInfo);
+                var top = bottom - 1;
+                var soil = Convert.ToString(dataGridView1[1, i].Value, NumberFormatInfo.InvariantInfo) ?? "";
+                var nValue = Convert.ToInt32(dataGridView1[2, i].Value, NumberFormatInfo.InvariantInfo);
                 // Each line is one LaTeX table row: the depth range, soil type, N-value and label
                 // are separated by "&" and the line ends with "\\ \hline". Text from the grid is
                 // written as it stands.
-                writer.WriteLine(sTop.ToString("N0", NumberFormatInfo.InvariantInfo) + "～" +
-                                                   sBottom.ToString("N0", NumberFormatInfo.InvariantInfo) + "&" +
-                                                   base_katsuji + "&" + peeNo.ToString("N0", NumberFormatInfo.InvariantInfo) +
-                                                   "&" + strData[i] + "\\\\ \\hline");
+                writer.WriteLine(top.ToString("N0", NumberFormatInfo.InvariantInfo) + "～" +
+                                                   bottom.ToString("N0", NumberFormatInfo.InvariantInfo) + "&" +
+                                                   soil + "&" + nValue.ToString("N0", NumberFormatInfo.InvariantInfo) +
+                                                   "&" + labels[i] + "\\\\ \\hline");
             }
         }
 
@@ -304,7 +304,7 @@ public partial class FrmYoujuukou : Form
 
     private void CmbKasou_SelectedIndexChanged(object sender, EventArgs e)
     {
-        var tmp = new double[] {
+        var lengths = new double[] {
             0, 0, 0
         };
 
@@ -322,11 +322,11 @@ public partial class FrmYoujuukou : Form
                 {
                     // This parses with the invariant culture, but the result is written back with
                     // the current culture.
-                    tmp[1] = Convert.ToDouble(txthb.Text, NumberFormatInfo.InvariantInfo);
+                    lengths[1] = Convert.ToDouble(txthb.Text, NumberFormatInfo.InvariantInfo);
                     // The effective support length is 0.3 × h'' with a floor of 1 m. h'' = 2.5
                     // gives 0.75, which becomes 1.00, while h'' = 5 gives 1.50.
-                    tmp[0] = System.Math.Max(1, 0.3 * tmp[1]);
-                    txtlb.Text = tmp[0].ToString("N2", NumberFormatInfo.CurrentInfo);
+                    lengths[0] = Math.Max(1, 0.3 * lengths[1]);
+                    txtlb.Text = lengths[0].ToString("N2", NumberFormatInfo.CurrentInfo);
                 }
 
                 // The value is computed from h'', so the manual-entry button stays off.
@@ -343,9 +343,9 @@ public partial class FrmYoujuukou : Form
                 }
                 else
                 {
-                    tmp[1] = Convert.ToDouble(txthb.Text, NumberFormatInfo.InvariantInfo);
-                    tmp[0] = System.Math.Max(1, 0.3 * tmp[1]);
-                    txtlb.Text = tmp[0].ToString("N2", NumberFormatInfo.CurrentInfo);
+                    lengths[1] = Convert.ToDouble(txthb.Text, NumberFormatInfo.InvariantInfo);
+                    lengths[0] = Math.Max(1, 0.3 * lengths[1]);
+                    txtlb.Text = lengths[0].ToString("N2", NumberFormatInfo.CurrentInfo);
                 }
 
                 btnKasou.Enabled = false;
@@ -574,8 +574,7 @@ public partial class FrmYoujuukou : Form
 
     private void TsBtnQuestion_Click(object sender, EventArgs e)
     {
-        var URL = "https://help.example/archives/230";
-        ClsOut.URL_View(URL);
+        ClsOut.URL_View("https://help.example/archives/230");
     }
 
     protected override void Dispose(bool disposing)
