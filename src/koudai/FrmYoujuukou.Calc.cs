@@ -12,18 +12,18 @@ namespace kasetsu.koudai;
 public partial class FrmYoujuukou : Form
 {
     /// <summary>
-    /// Copies row index of list into slot mode of m_Consider. An index outside the list throws. E
+    /// Copies row index of list into m_Consider[slot]. An index outside the list throws. E
     /// is stored divided by 1000, and the slenderness limit uses it in that form.
     /// </summary>
-    private void Set_Buzai_Par(List<C> list, int mode, int index)
+    private void Set_Buzai_Par(List<C> list, int slot, int index)
     {
-        C[] array = list.ToArray();
-        m_Consider[mode].Name = Convert.ToString(array[index].名称, NumberFormatInfo.InvariantInfo) ?? "";
-        m_Consider[mode].A = Convert.ToDouble(array[index].断面積, NumberFormatInfo.InvariantInfo);
-        m_Consider[mode].ii = Convert.ToDouble(array[index].曲げi, NumberFormatInfo.InvariantInfo);
-        m_Consider[mode].Z = Convert.ToDouble(array[index].Zx, NumberFormatInfo.InvariantInfo);
-        m_Consider[mode].E = Convert.ToDouble(array[index].E, NumberFormatInfo.InvariantInfo) / 1000.0;
-        m_Consider[mode].F = Convert.ToDouble(array[index].F, NumberFormatInfo.InvariantInfo);
+        C[] sections = list.ToArray();
+        m_Consider[slot].Name = Convert.ToString(sections[index].名称, NumberFormatInfo.InvariantInfo) ?? "";
+        m_Consider[slot].A = Convert.ToDouble(sections[index].断面積, NumberFormatInfo.InvariantInfo);
+        m_Consider[slot].ii = Convert.ToDouble(sections[index].曲げi, NumberFormatInfo.InvariantInfo);
+        m_Consider[slot].Z = Convert.ToDouble(sections[index].Zx, NumberFormatInfo.InvariantInfo);
+        m_Consider[slot].E = Convert.ToDouble(sections[index].E, NumberFormatInfo.InvariantInfo) / 1000.0;
+        m_Consider[slot].F = Convert.ToDouble(sections[index].F, NumberFormatInfo.InvariantInfo);
     }
 
     private void CalcData()

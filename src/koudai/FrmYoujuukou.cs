@@ -491,29 +491,29 @@ namespace kasetsu.koudai
         //---------------------------------------------------
         // 【FrmYoujuukou】
         //---------------------------------------------------
-        private void Set_Buzai_Par(List<kasetsu.Models.H> list, int mode, int index)
+        private void Set_Buzai_Par(List<kasetsu.Models.H> list, int slot, int index)
         {
-            // Copies the chosen section's properties into m_Consider[mode], with E divided by
+            // Copies the chosen section's properties into m_Consider[slot], with E divided by
             // 1000. An index of -1 from an empty combo throws, which SetInputData catches. Null
             // numeric columns convert to 0.
-            var array = list.ToArray();
-            m_Consider[mode].Name = Convert.ToString(array[index].名称, System.Globalization.NumberFormatInfo.InvariantInfo) ?? "";
-            m_Consider[mode].A = Convert.ToDouble(array[index].断面積, System.Globalization.NumberFormatInfo.InvariantInfo);
-            m_Consider[mode].ii = Convert.ToDouble(array[index].曲げi, System.Globalization.NumberFormatInfo.InvariantInfo);
-            m_Consider[mode].Z = Convert.ToDouble(array[index].Zx, System.Globalization.NumberFormatInfo.InvariantInfo);
-            m_Consider[mode].E = Convert.ToDouble(array[index].E, System.Globalization.NumberFormatInfo.InvariantInfo) / 1000;
-            m_Consider[mode].F = Convert.ToDouble(array[index].F, System.Globalization.NumberFormatInfo.InvariantInfo);
+            var sections = list.ToArray();
+            m_Consider[slot].Name = Convert.ToString(sections[index].名称, System.Globalization.NumberFormatInfo.InvariantInfo) ?? "";
+            m_Consider[slot].A = Convert.ToDouble(sections[index].断面積, System.Globalization.NumberFormatInfo.InvariantInfo);
+            m_Consider[slot].ii = Convert.ToDouble(sections[index].曲げi, System.Globalization.NumberFormatInfo.InvariantInfo);
+            m_Consider[slot].Z = Convert.ToDouble(sections[index].Zx, System.Globalization.NumberFormatInfo.InvariantInfo);
+            m_Consider[slot].E = Convert.ToDouble(sections[index].E, System.Globalization.NumberFormatInfo.InvariantInfo) / 1000;
+            m_Consider[slot].F = Convert.ToDouble(sections[index].F, System.Globalization.NumberFormatInfo.InvariantInfo);
         }
-        private void Set_Buzai_Par(List<kasetsu.Models.L> list, int mode, int index)
+        private void Set_Buzai_Par(List<kasetsu.Models.L> list, int slot, int index)
         {
             // Same mapping as the H overload, for L sections.
-            var array = list.ToArray();
-            m_Consider[mode].Name = Convert.ToString(array[index].名称, System.Globalization.NumberFormatInfo.InvariantInfo) ?? "";
-            m_Consider[mode].A = Convert.ToDouble(array[index].断面積, System.Globalization.NumberFormatInfo.InvariantInfo);
-            m_Consider[mode].ii = Convert.ToDouble(array[index].曲げi, System.Globalization.NumberFormatInfo.InvariantInfo);
-            m_Consider[mode].Z = Convert.ToDouble(array[index].Zx, System.Globalization.NumberFormatInfo.InvariantInfo);
-            m_Consider[mode].E = Convert.ToDouble(array[index].E, System.Globalization.NumberFormatInfo.InvariantInfo) / 1000;
-            m_Consider[mode].F = Convert.ToDouble(array[index].F, System.Globalization.NumberFormatInfo.InvariantInfo);
+            var sections = list.ToArray();
+            m_Consider[slot].Name = Convert.ToString(sections[index].名称, System.Globalization.NumberFormatInfo.InvariantInfo) ?? "";
+            m_Consider[slot].A = Convert.ToDouble(sections[index].断面積, System.Globalization.NumberFormatInfo.InvariantInfo);
+            m_Consider[slot].ii = Convert.ToDouble(sections[index].曲げi, System.Globalization.NumberFormatInfo.InvariantInfo);
+            m_Consider[slot].Z = Convert.ToDouble(sections[index].Zx, System.Globalization.NumberFormatInfo.InvariantInfo);
+            m_Consider[slot].E = Convert.ToDouble(sections[index].E, System.Globalization.NumberFormatInfo.InvariantInfo) / 1000;
+            m_Consider[slot].F = Convert.ToDouble(sections[index].F, System.Globalization.NumberFormatInfo.InvariantInfo);
         }
         #endregion
     }
