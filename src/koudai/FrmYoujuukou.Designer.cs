@@ -26,7 +26,7 @@ namespace kasetsu.koudai
             groupBox6 = new GroupBox(); label20 = new Label(); label21 = new Label(); cmbKasou = new ComboBox(); btnKasou = new Button(); txtlb = new TextBox();
             groupBox5 = new GroupBox(); label22 = new Label(); label23 = new Label(); label24 = new Label(); label25 = new Label();
             cmbBolt = new ComboBox(); numBolt = new NumericUpDown(); txtBp1 = new TextBox(); txtBp2 = new TextBox();
-            groupBox7 = new GroupBox(); label26 = new Label(); lblkuia = new Label(); lblKuib = new Label(); label35 = new Label(); label29 = new Label(); label30 = new Label();
+            groupBox7 = new GroupBox(); label26 = new Label(); lblKuia = new Label(); lblKuib = new Label(); label35 = new Label(); label29 = new Label(); label30 = new Label();
             cmbKui = new ComboBox(); txtKuia = new TextBox(); txtKuib = new TextBox(); cmbKouhou = new ComboBox(); radKui1 = new RadioButton(); radKui2 = new RadioButton(); numKui = new NumericUpDown();
             groupBox8 = new GroupBox(); label31 = new Label(); label32 = new Label(); label33 = new Label(); label34 = new Label(); lblJiban = new Label();
             numJiban = new NumericUpDown(); numN = new NumericUpDown(); radSeisitu1 = new RadioButton(); radSeisitu2 = new RadioButton(); btnJouhou = new Button();
@@ -142,7 +142,7 @@ namespace kasetsu.koudai
             Put(panel1, groupBox7, "groupBox7", 492, 208, 470, "杭").Height = 110;
             Put(groupBox7, label26, "label26", 10, 25, 0, "杭種");
             Put(groupBox7, cmbKui, "cmbKui", 130, 22, 150);
-            Put(groupBox7, lblkuia, "lblkuia", 10, 55, 0, "a or r");
+            Put(groupBox7, lblKuia, "lblKuia", 10, 55, 0, "a or r");
             Put(groupBox7, txtKuia, "txtKuia", 130, 52, 80).Enabled = false;
             Put(groupBox7, lblKuib, "lblKuib", 260, 55, 0, "b or t");
             Put(groupBox7, txtKuib, "txtKuib", 370, 52, 80).Enabled = false;
@@ -215,13 +215,13 @@ namespace kasetsu.koudai
             txtTCN.TextChanged += Value_Changed;
             txtTCN.Enter += TextBox_SelectAll;
             textBox1.Enter += TextBox_SelectAll;
-            foreach (var num in new[] { numDAN, numBolt, numKui })
+            foreach (var upDown in new[] { numDAN, numBolt, numKui })
             {
-                num.ValueChanged += Value_Changed;
+                upDown.ValueChanged += Value_Changed;
             }
-            foreach (var num in new[] { numDAN, numBolt, numKui, numJiban, numN })
+            foreach (var upDown in new[] { numDAN, numBolt, numKui, numJiban, numN })
             {
-                num.KeyPress += KeyPress_Seisuu;
+                upDown.KeyPress += KeyPress_Seisuu;
             }
             foreach (var cmb in new[] { cmbSityu, cmbSuihei, cmbSujikai, cmbSyurui1, cmbSyurui2, cmbKasou, cmbBolt, cmbKui, cmbKouhou })
             {

@@ -385,7 +385,7 @@ public partial class FrmYoujuukou : Form
                 m_TypeOfPile = 0;
                 txtKuia.Enabled = true;
                 txtKuib.Enabled = true;
-                lblkuia.Text = "H型鋼のb[mm]";
+                lblKuia.Text = "H型鋼のb[mm]";
                 lblKuib.Text = "H型鋼のh[mm]";
                 // The figure path chosen here is sent to the report under KUITEXA.
                 m_CaseToConsider[7] = "youjuukou/zd.eps";
@@ -398,7 +398,7 @@ public partial class FrmYoujuukou : Form
                 txtKuia.Enabled = true;
                 // A pile of type 1 needs only a diameter, so the second size input is disabled.
                 txtKuib.Enabled = false;
-                lblkuia.Text = "支柱の直径[mm]";
+                lblKuia.Text = "支柱の直径[mm]";
                 lblKuib.Text = "-";
                 m_CaseToConsider[7] = "youjuukou/zc.eps";
                 break;
@@ -409,7 +409,7 @@ public partial class FrmYoujuukou : Form
                 m_TypeOfPile = 2;
                 txtKuia.Enabled = true;
                 txtKuib.Enabled = true;
-                lblkuia.Text = "H型鋼のb[mm]";
+                lblKuia.Text = "H型鋼のb[mm]";
                 lblKuib.Text = "H型鋼のh[mm]";
                 m_CaseToConsider[7] = "youjuukou/ze.eps";
                 break;
@@ -420,7 +420,7 @@ public partial class FrmYoujuukou : Form
                 m_TypeOfPile = 3;
                 txtKuia.Enabled = true;
                 txtKuib.Enabled = true;
-                lblkuia.Text = "支柱の直径[mm]";
+                lblKuia.Text = "支柱の直径[mm]";
                 lblKuib.Text = "鋼管の厚み[mm]";
                 m_CaseToConsider[7] = "youjuukou/zf.eps";
                 break;
@@ -433,7 +433,7 @@ public partial class FrmYoujuukou : Form
                 m_TypeOfPile = 4;
                 txtKuia.Enabled = false;
                 txtKuib.Enabled = false;
-                lblkuia.Text = "a or r";
+                lblKuia.Text = "a or r";
                 lblKuib.Text = "b or t";
                 break;
             }

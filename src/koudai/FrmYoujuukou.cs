@@ -101,7 +101,7 @@ namespace kasetsu.koudai
         private TextBox txtKuib;
         private Label lblKuib;
         private TextBox txtKuia;
-        private Label lblkuia;
+        private Label lblKuia;
         private GroupBox groupBox8;
         private NumericUpDown numJiban;
         private Label label33;
@@ -173,7 +173,7 @@ namespace kasetsu.koudai
 
         #region フォーム・ロード
         //---------------------------------------------------
-        // 【FrmYoujuuko】フォーム・ロード
+        // 【FrmYoujuukou】フォーム・ロード
         //---------------------------------------------------
         private void FrmYoujuukou_Load(object sender, EventArgs e)
         {
@@ -208,7 +208,7 @@ namespace kasetsu.koudai
 
         #region 入力ボタンによる入力チェック
         //---------------------------------------------------
-        // 【FrmYoujuuko】入力ボタンによる入力チェック
+        // 【FrmYoujuukou】入力ボタンによる入力チェック
         //---------------------------------------------------
         private bool CheckInputData()
         {
