@@ -31,7 +31,7 @@ namespace kasetsu.koushiki
                 MM = P1 * l * -1;
                 MX = P1 * x * -1;
                 thetaA = -1 * (P1 * Math.Pow(l, 2)) / (2 * E * I);
-                thietaX = -1 * (P1 * (Math.Pow(l, 2) - Math.Pow(x, 2))) / (2 * E * I);
+                thetaX = -1 * (P1 * (Math.Pow(l, 2) - Math.Pow(x, 2))) / (2 * E * I);
                 deltaM = (P1 * Math.Pow(l, 3)) / (3 * E * I);
                 // The bracket is 1 at x = 0 and 0 at x = l, so deflection runs from deltaM at the
                 // tip to zero at the support.

@@ -32,7 +32,7 @@ namespace kasetsu.koushiki
                 MX = (-1 * P1 * x * x) / 2;
 
                 thetaA = -1 * (P1 * Math.Pow(l, 3)) / (6 * E * I);
-                thietaX = -1 * (P1 * (Math.Pow(l, 3) - Math.Pow(x, 3))) / (6 * E * I);
+                thetaX = -1 * (P1 * (Math.Pow(l, 3) - Math.Pow(x, 3))) / (6 * E * I);
                 deltaM = (P1 * Math.Pow(l, 4)) / (8 * E * I);
                 // At x = 0 this gives 3l^4/24 = l^4/8, matching deltaM. At x = l it is zero.
                 deltaX = (P1) / (24 * E * I) * (3 * Math.Pow(l, 4) - 4 * Math.Pow(l, 3) * x + Math.Pow(x, 4));

@@ -48,7 +48,7 @@ public class Frm0807 : Frm08
 			// values do not show.
 			thetaA = (0);
 			thetaB = (0);
-			thietaX = (0);
+			thetaX = (0);
 			deltaC = (0);
 			deltaM = (0);
 			x1 = (0);

@@ -24,7 +24,7 @@ namespace kasetsu.koushiki
         // 入力値 [N, N/cm, cm, N/cm², cm⁴]
         protected double P1, l, a, b, c, x, E, I;
         // 計算結果 [N, N・cm, cm, rad]
-        protected double W, RA, RB, QA, QB, QX, MA, MB, MC, MD, MM, MX, x0, x1, deltaC, deltaM, deltaX, thetaA, thetaB, thietaX;
+        protected double W, RA, RB, QA, QB, QX, MA, MB, MC, MD, MM, MX, x0, x1, deltaC, deltaM, deltaX, thetaA, thetaB, thetaX;
         // 荷重の位置の型（PaternL）
         protected int PtnL;
 
@@ -140,7 +140,7 @@ namespace kasetsu.koushiki
             ClsOut.Add_List("DELTAX", deltaX, "N2", "たわみ δx", 4);
             ClsOut.Add_List("THETAA", thetaA, "N5", "たわみ角 θa", 4);
             ClsOut.Add_List("THETAB", thetaB, "N5", "たわみ角 θb", 4);
-            ClsOut.Add_List("THETAX", thietaX, "N5", "たわみ角 θx", 4);
+            ClsOut.Add_List("THETAX", thetaX, "N5", "たわみ角 θx", 4);
             ClsOut.OutPut_Data(Text, "koushiki", name, false);
         }
     }

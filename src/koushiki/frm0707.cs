@@ -34,7 +34,7 @@ public class Frm0707 : Frm07 {
             MD = 0;
             thetaA = P1 * Math.Pow(l, 3) / (120 * E * I);
             thetaB = 0;
-            thietaX = 0;
+            thetaX = 0;
             deltaC = 0;
             deltaM = 2 * P1 * Math.Pow(l, 4) / (375 * Math.Sqrt(5) * E * I);
             // deltaM is deltaX evaluated at the same l/√5.

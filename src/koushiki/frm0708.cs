@@ -38,7 +38,7 @@ public class Frm0708 : Frm07 {
             MD = 0;
             thetaA = P1 * Math.Pow(l, 3) / (80 * E * I);
             thetaB = 0;
-            thietaX = 0;
+            thetaX = 0;
             deltaC = 0;
             deltaM = P1 * Math.Pow(l, 4) / (328 * E * I);
             x1 = (int) (0.402 * l);

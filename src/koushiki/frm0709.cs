@@ -39,7 +39,7 @@ public class Frm0709 : Frm07 {
             MD = 0;
             thetaA = RA * Math.Pow(l, 2) / (2 * E * I) - P1 * b / (24 * E * I) * (Math.Pow(b, 2) + 4 * b * c + 6 * Math.Pow(c, 2));
             thetaB = 0;
-            thietaX = 0;
+            thetaX = 0;
             deltaC = 0;
             deltaM = 0;
             double buff;

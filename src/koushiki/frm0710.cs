@@ -40,7 +40,7 @@ public class Frm0710 : Frm07 {
             MD = 0;
             thetaA = RA * Math.Pow(l, 2) / (2 * E * I) - P1 * b / (24 * E * I) * (3 * Math.Pow(b, 2) + 8 * b * c + 6 * Math.Pow(c, 2));
             thetaB = 0;
-            thietaX = 0;
+            thetaX = 0;
             deltaC = 0;
             deltaM = 0;
             double buff;

@@ -37,7 +37,7 @@ public class Frm0711 : Frm07 {
             MD = 0;
             thetaA = 5 * P1 * Math.Pow(l, 3) / (384 * E * I);
             thetaB = 0;
-            thietaX = 0;
+            thetaX = 0;
             deltaC = 113 * P1 * Math.Pow(l, 4) / (15360 * E * I);
             deltaM = 0;
             x1 = 0;

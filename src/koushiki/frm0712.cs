@@ -35,7 +35,7 @@ public class Frm0712 : Frm07 {
             MD = 0;
             thetaA = 17 * P1 * Math.Pow(l, 3) / (1536 * E * I);
             thetaB = 0;
-            thietaX = 0;
+            thetaX = 0;
             deltaC = 11 * P1 * Math.Pow(l, 4) / (4096 * E * I);
             deltaM = 0;
             x1 = 0;

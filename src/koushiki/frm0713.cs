@@ -32,7 +32,7 @@ public class Frm0713 : Frm07 {
             MD = 0;
             thetaA = RA * Math.Pow(l, 2) / (2 * E * I) - P1 * b / (6 * E * I) * (3 * c * (c + b) + Math.Pow(b, 2));
             thetaB = 0;
-            thietaX = 0;
+            thetaX = 0;
             deltaC = 0;
             deltaM = 0;
             double buff;
