@@ -15,7 +15,7 @@ namespace kasetsu.koushiki
         private void Frm0302_Load(object sender, EventArgs e)
         {
             PtnL = 2;
-            PaternL(PtnL);
+            PatternL(PtnL);
         }
 
         private void BtnCalc_Click_1(object sender, EventArgs e)

@@ -15,7 +15,7 @@ namespace kasetsu.koushiki
         private void Frm0303_Load(object sender, EventArgs e)
         {
             PtnL = 1;
-            PaternL(PtnL);
+            PatternL(PtnL);
         }
 
         private void BtnCalc_Click_1(object sender, EventArgs e)

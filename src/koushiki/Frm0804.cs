@@ -21,7 +21,7 @@ public class Frm0804 : Frm08
 	private void Frm0804_Load(object sender, EventArgs e)
 	{
 		PtnL = 1;
-		PaternL(PtnL);
+		PatternL(PtnL);
 	}
 
 	private void BtnCalc_Click_1(object sender, EventArgs e)

@@ -20,7 +20,7 @@ public class Frm0805 : Frm08
 	private void Frm0805_Load(object sender, EventArgs e)
 	{
 		PtnL = 2;
-		PaternL(PtnL);
+		PatternL(PtnL);
 	}
 
 	private void BtnCalc_Click_1(object sender, EventArgs e)

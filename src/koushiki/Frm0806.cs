@@ -20,7 +20,7 @@ public class Frm0806 : Frm08
 	private void Frm0806_Load(object sender, EventArgs e)
 	{
 		PtnL = 4;
-		PaternL(PtnL);
+		PatternL(PtnL);
 	}
 
 	private void BtnCalc_Click_1(object sender, EventArgs e)

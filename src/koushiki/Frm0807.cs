@@ -23,7 +23,7 @@ public class Frm0807 : Frm08
 	private void Frm0807_Load(object sender, EventArgs e)
 	{
 		PtnL = 1;
-		PaternL(PtnL);
+		PatternL(PtnL);
 	}
 
 	private void BtnCalc_Click_1(object sender, EventArgs e)

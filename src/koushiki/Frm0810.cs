@@ -20,7 +20,7 @@ public class Frm0810 : Frm08
 	private void Frm0810_Load(object sender, EventArgs e)
 	{
 		PtnL = 1;
-		PaternL(PtnL);
+		PatternL(PtnL);
 	}
 
 	private void BtnCalc_Click_1(object sender, EventArgs e)

@@ -25,7 +25,7 @@ namespace kasetsu.koushiki
         protected double P1, l, a, b, c, x, E, I;
         // 計算結果 [N, N・cm, cm, rad]
         protected double W, RA, RB, QA, QB, QX, MA, MB, MC, MD, MM, MX, x0, x1, deltaC, deltaM, deltaX, thetaA, thetaB, thetaX;
-        // 荷重の位置の型（PaternL）
+        // 荷重の位置の型（PatternL）
         protected int PtnL;
 
         public FrmBase()
@@ -100,7 +100,7 @@ namespace kasetsu.koushiki
         /// <summary>
         /// 荷重位置の型に合わせて入力欄を切り替える：2 以上で a, b、3 で c も使う
         /// </summary>
-        protected void PaternL(int p)
+        protected void PatternL(int p)
         {
             txta.Enabled = p >= 2;
             txtb.Enabled = p >= 2;

@@ -11,7 +11,7 @@ public class Frm0707 : Frm07 {
     }
     private void Frm0707_Load(object sender, System.EventArgs e) {
         PtnL = 1;
-        PaternL(PtnL);
+        PatternL(PtnL);
     }
 
     private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {

@@ -13,7 +13,7 @@ public class Frm0709 : Frm07 {
         // Pattern 3 is used by the forms whose formulas read a, b and c. The full-span forms use
         // 1.
         PtnL = 3;
-        PaternL(PtnL);
+        PatternL(PtnL);
     }
 
     private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {

@@ -11,7 +11,7 @@ public class Frm0710 : Frm07 {
     }
     private void Frm0710_Load(object sender, System.EventArgs e) {
         PtnL = 3;
-        PaternL(PtnL);
+        PatternL(PtnL);
     }
 
     private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {

@@ -15,7 +15,7 @@ public class Frm0711 : Frm07 {
     }
     private void Frm0711_Load(object sender, System.EventArgs e) {
         PtnL = 1;
-        PaternL(PtnL);
+        PatternL(PtnL);
     }
     private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {
         if (SetInputData()) {
