@@ -22,7 +22,7 @@ namespace kasetsu.koushiki
         {
             if (SetInputData())
             {
-                FbSetData();
+                SetStiffnessData();
                 // Point load at the free end, with x measured from that end. MX is zero at x = 0
                 // and equals MM at x = l. With P1 = 1000 N and l = 200 cm, MM = -200,000 N·cm.
                 W = P1;

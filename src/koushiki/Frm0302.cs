@@ -22,7 +22,7 @@ namespace kasetsu.koushiki
         {
             if (SetInputData())
             {
-                FbSetData();
+                SetStiffnessData();
 
                 W = P1;
                 RB = P1;

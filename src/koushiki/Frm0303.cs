@@ -22,7 +22,7 @@ namespace kasetsu.koushiki
         {
             if (SetInputData())
             {
-                FbSetData();
+                SetStiffnessData();
                 // P1 is a load per unit length here, so the total load is P1 * l. With 10 N/cm
                 // over 200 cm, W = RB = 2000 N and MM = -200,000 N·cm.
                 W = P1 * l;

@@ -30,7 +30,7 @@ public class Frm0804 : Frm08
 		// calculation succeeds.
 		if (SetInputData())
 		{
-			FbSetData();
+			SetStiffnessData();
 			// Total load is 4·P1, split equally between the two ends. For example, P1 = 10 gives W
 			// = 40 and RA = RB = 20.
 			W = (4 * P1);

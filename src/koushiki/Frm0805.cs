@@ -27,7 +27,7 @@ public class Frm0805 : Frm08
 	{
 		if (SetInputData())
 		{
-			FbSetData();
+			SetStiffnessData();
 			W = (P1);
 			// For example, with a = 2, b = 1 and P1 = 1, RA is 7/27 and RB is 20/27. Their sum is
 			// 1, which equals W.

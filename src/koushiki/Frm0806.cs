@@ -27,7 +27,7 @@ public class Frm0806 : Frm08
 	{
 		if (SetInputData())
 		{
-			FbSetData();
+			SetStiffnessData();
 			W = (2 * P1);
 			RA = (P1);
 			RB = (P1);

@@ -30,7 +30,7 @@ public class Frm0807 : Frm08
 	{
 		if (SetInputData())
 		{
-			FbSetData();
+			SetStiffnessData();
 			int n = (int)numericUpDown1.Value;
 			// Here x0 holds the count n, not a position.
 			x0 = (n);

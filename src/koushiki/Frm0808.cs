@@ -27,7 +27,7 @@ public class Frm0808 : Frm08
 	{
 		if (SetInputData())
 		{
-			FbSetData();
+			SetStiffnessData();
 			W = (P1 * l);
 			RA = (P1 * l / 2);
 			RB = (P1 * l / 2);

@@ -27,7 +27,7 @@ public class Frm0809 : Frm08
 	{
 		if (SetInputData())
 		{
-			FbSetData();
+			SetStiffnessData();
 			W = (P1 * l / 2);
 			// RA + RB = 10·P1·l/20, which equals W. The larger reaction is at B.
 			RA = (3 * P1 * l / 20);

@@ -27,7 +27,7 @@ public class Frm0811 : Frm08
 	{
 		if (SetInputData())
 		{
-			FbSetData();
+			SetStiffnessData();
 			W = (P1 * l / 2);
 			RA = (P1 * l / 4);
 			RB = (P1 * l / 4);

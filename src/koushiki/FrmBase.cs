@@ -91,7 +91,7 @@ namespace kasetsu.koushiki
         /// <summary>
         /// ヤング係数 E と断面二次モーメント I の取得（SetInputData で確認済み）
         /// </summary>
-        protected void FbSetData()
+        protected void SetStiffnessData()
         {
             E = double.Parse(txtE.Text, NumberStyles.Float, CultureInfo.InvariantCulture);
             I = double.Parse(txtI.Text, NumberStyles.Float, CultureInfo.InvariantCulture);

@@ -16,7 +16,7 @@ public class Frm0707 : Frm07 {
 
     private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {
         if (SetInputData()) {
-            FbSetData();
+            SetStiffnessData();
             // The reactions sum to W: l/10 + 2l/5 = l/2. With P1 = 10 and l = 6, W = 30, RA = 6
             // and RB = 24.
             W = P1 * l / 2;

@@ -20,7 +20,7 @@ public class Frm0708 : Frm07 {
 
     private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {
         if (SetInputData()) {
-            FbSetData();
+            SetStiffnessData();
             W = P1 * l / 2;
             // RA + RB = 20/40 of P1*l, so they sum to W. With P1 = 10 and l = 4, RA = 11 and RB =
             // 9.

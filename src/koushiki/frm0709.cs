@@ -18,7 +18,7 @@ public class Frm0709 : Frm07 {
 
     private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {
         if (SetInputData()) {
-            FbSetData();
+            SetStiffnessData();
             W = P1 * b / 2;
             RA = P1 * b / (40 * Math.Pow(l, 3)) * (5 * a * (Math.Pow(b, 2) + 4 * b * c + 6 * Math.Pow(c, 2)) + (4 * Math.Pow(b , 3) + 20 * Math.Pow(b , 2) * c + 40 * b * Math.Pow(c , 2) + 20 * Math.Pow(c , 3)));
             // RB is taken as the remainder, so RA + RB always equals W = P1*b/2.

@@ -16,7 +16,7 @@ public class Frm0710 : Frm07 {
 
     private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {
         if (SetInputData()) {
-            FbSetData();
+            SetStiffnessData();
             // The load resultant is P1*b/2 over the segment b. RB is the remainder, so the
             // reactions always sum to W.
             W = P1 * b / 2;

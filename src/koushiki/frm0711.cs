@@ -19,7 +19,7 @@ public class Frm0711 : Frm07 {
     }
     private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {
         if (SetInputData()) {
-            FbSetData();
+            SetStiffnessData();
             W = P1 * l / 2;
             // RA + RB = 32/64 of P1*l, which is W. With P1 = 8 and l = 8, W = 32, RA = 11 and RB =
             // 21.

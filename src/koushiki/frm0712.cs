@@ -19,7 +19,7 @@ public class Frm0712 : Frm07 {
     }
     private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {
         if (SetInputData()) {
-            FbSetData();
+            SetStiffnessData();
             W = P1 * l / 2;
             // RA + RB = 128/256 of P1*l, which is W. With P1 = 1 and l = 256, W = 128, RA = 47 and
             // RB = 81.

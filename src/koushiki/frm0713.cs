@@ -15,7 +15,7 @@ public class Frm0713 : Frm07 {
     }
     private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {
         if (SetInputData()) {
-            FbSetData();
+            SetStiffnessData();
             // Uniform load, so the resultant is P1*b. RB is the remainder, so the reactions always
             // sum to W.
             W = P1 * b;
