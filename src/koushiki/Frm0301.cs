@@ -18,7 +18,7 @@ namespace kasetsu.koushiki
             PatternL(PtnL);
         }
 
-        private void BtnCalc_Click_1(object sender, EventArgs e)
+        private void BtnCalc_Click(object sender, EventArgs e)
         {
             if (SetInputData())
             {
@@ -45,7 +45,7 @@ namespace kasetsu.koushiki
             }
         }
 
-        private void BtnOutput_Click_1(object sender, EventArgs e)
+        private void BtnOutput_Click(object sender, EventArgs e)
         {
             TexDataOutput("k0301");
         }
@@ -77,11 +77,11 @@ namespace kasetsu.koushiki
             // 
             // btnOutput
             // 
-            btnOutput.Click += new System.EventHandler(BtnOutput_Click_1);
+            btnOutput.Click += new System.EventHandler(BtnOutput_Click);
             // 
             // btnCalc
             // 
-            btnCalc.Click += new System.EventHandler(BtnCalc_Click_1);
+            btnCalc.Click += new System.EventHandler(BtnCalc_Click);
             // 
             // pictureBox1
             // 

@@ -23,7 +23,7 @@ public class Frm0806 : Frm08
 		PatternL(PtnL);
 	}
 
-	private void BtnCalc_Click_1(object sender, EventArgs e)
+	private void BtnCalc_Click(object sender, EventArgs e)
 	{
 		if (SetInputData())
 		{
@@ -52,7 +52,7 @@ public class Frm0806 : Frm08
 	}
 
 
-	private void BtnOutput_Click_1(object sender, EventArgs e)
+	private void BtnOutput_Click(object sender, EventArgs e)
 	{
 		TexDataOutput("k0806");
 	}
@@ -79,9 +79,9 @@ public class Frm0806 : Frm08
 		// txtP2
 		txtP2.Enabled = false;
 		// btnOutput
-		btnOutput.Click += new System.EventHandler(BtnOutput_Click_1);
+		btnOutput.Click += new System.EventHandler(BtnOutput_Click);
 		// btnCalc
-		btnCalc.Click += new System.EventHandler(BtnCalc_Click_1);
+		btnCalc.Click += new System.EventHandler(BtnCalc_Click);
 		// pictureBox1
 		this.pictureBox1.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));

@@ -14,7 +14,7 @@ public class Frm0707 : Frm07 {
         PatternL(PtnL);
     }
 
-    private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {
+    private void BtnCalc_Click(System.Object sender, System.EventArgs e) {
         if (SetInputData()) {
             SetStiffnessData();
             // The reactions sum to W: l/10 + 2l/5 = l/2. With P1 = 10 and l = 6, W = 30, RA = 6
@@ -48,7 +48,7 @@ public class Frm0707 : Frm07 {
         }
     }
 
-    private void BtnOutput_Click_1(System.Object sender, System.EventArgs e) {
+    private void BtnOutput_Click(System.Object sender, System.EventArgs e) {
         TexDataOutput("k0707");
     }
 
@@ -73,8 +73,8 @@ public class Frm0707 : Frm07 {
         // txtP2
         // 
         txtP2.Enabled = false;
-        btnOutput.Click += new System.EventHandler(this.BtnOutput_Click_1);
-        btnCalc.Click += new System.EventHandler(this.BtnCalc_Click_1);
+        btnOutput.Click += new System.EventHandler(this.BtnOutput_Click);
+        btnCalc.Click += new System.EventHandler(this.BtnCalc_Click);
         // 
         // pictureBox1
         // 

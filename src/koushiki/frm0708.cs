@@ -18,7 +18,7 @@ public class Frm0708 : Frm07 {
         PatternL(PtnL);
     }
 
-    private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {
+    private void BtnCalc_Click(System.Object sender, System.EventArgs e) {
         if (SetInputData()) {
             SetStiffnessData();
             W = P1 * l / 2;
@@ -52,7 +52,7 @@ public class Frm0708 : Frm07 {
     /// <summary>
     /// Each form passes its own key, built from the form number.
     /// </summary>
-    private void BtnOutput_Click_1(System.Object sender, System.EventArgs e) {
+    private void BtnOutput_Click(System.Object sender, System.EventArgs e) {
         TexDataOutput("k0708");
     }
 
@@ -77,8 +77,8 @@ public class Frm0708 : Frm07 {
         // txtP2
         // 
         txtP2.Enabled = false;
-        btnOutput.Click += new System.EventHandler(this.BtnOutput_Click_1);
-        btnCalc.Click += new System.EventHandler(this.BtnCalc_Click_1);
+        btnOutput.Click += new System.EventHandler(this.BtnOutput_Click);
+        btnCalc.Click += new System.EventHandler(this.BtnCalc_Click);
         // 
         // pictureBox1
         // 

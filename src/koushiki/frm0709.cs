@@ -16,7 +16,7 @@ public class Frm0709 : Frm07 {
         PatternL(PtnL);
     }
 
-    private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {
+    private void BtnCalc_Click(System.Object sender, System.EventArgs e) {
         if (SetInputData()) {
             SetStiffnessData();
             W = P1 * b / 2;
@@ -61,7 +61,7 @@ public class Frm0709 : Frm07 {
         }
     }
 
-    private void BtnOutput_Click_1(System.Object sender, System.EventArgs e) {
+    private void BtnOutput_Click(System.Object sender, System.EventArgs e) {
         TexDataOutput("k0709");
     }
 
@@ -86,8 +86,8 @@ public class Frm0709 : Frm07 {
         // txtP2
         // 
         txtP2.Enabled = false;
-        btnOutput.Click += new System.EventHandler(this.BtnOutput_Click_1);
-        btnCalc.Click += new System.EventHandler(this.BtnCalc_Click_1);
+        btnOutput.Click += new System.EventHandler(this.BtnOutput_Click);
+        btnCalc.Click += new System.EventHandler(this.BtnCalc_Click);
         // 
         // pictureBox1
         // 

@@ -14,7 +14,7 @@ public class Frm0710 : Frm07 {
         PatternL(PtnL);
     }
 
-    private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {
+    private void BtnCalc_Click(System.Object sender, System.EventArgs e) {
         if (SetInputData()) {
             SetStiffnessData();
             // The load resultant is P1*b/2 over the segment b. RB is the remainder, so the
@@ -62,7 +62,7 @@ public class Frm0710 : Frm07 {
         }
     }
 
-    private void BtnOutput_Click_1(System.Object sender, System.EventArgs e) {
+    private void BtnOutput_Click(System.Object sender, System.EventArgs e) {
         TexDataOutput("k0710");
     }
 
@@ -87,8 +87,8 @@ public class Frm0710 : Frm07 {
         // txtP2
         // 
         txtP2.Enabled = false;
-        btnOutput.Click += new System.EventHandler(this.BtnOutput_Click_1);
-        btnCalc.Click += new System.EventHandler(this.BtnCalc_Click_1);
+        btnOutput.Click += new System.EventHandler(this.BtnOutput_Click);
+        btnCalc.Click += new System.EventHandler(this.BtnCalc_Click);
         // 
         // pictureBox1
         // 

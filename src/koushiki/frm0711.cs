@@ -17,7 +17,7 @@ public class Frm0711 : Frm07 {
         PtnL = 1;
         PatternL(PtnL);
     }
-    private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {
+    private void BtnCalc_Click(System.Object sender, System.EventArgs e) {
         if (SetInputData()) {
             SetStiffnessData();
             W = P1 * l / 2;
@@ -49,7 +49,7 @@ public class Frm0711 : Frm07 {
             ClsMes.Exclamation("未設定のパラメーターがあります");
         }
     }
-    private void BtnOutput_Click_1(System.Object sender, System.EventArgs e) {
+    private void BtnOutput_Click(System.Object sender, System.EventArgs e) {
         TexDataOutput("k0711");
     }
     protected override void Dispose(bool disposing) {
@@ -73,8 +73,8 @@ public class Frm0711 : Frm07 {
         // txtP2
         // 
         txtP2.Enabled = false;
-        btnOutput.Click += new System.EventHandler(this.BtnOutput_Click_1);
-        btnCalc.Click += new System.EventHandler(this.BtnCalc_Click_1);
+        btnOutput.Click += new System.EventHandler(this.BtnOutput_Click);
+        btnCalc.Click += new System.EventHandler(this.BtnCalc_Click);
         // 
         // pictureBox1
         // 

@@ -13,7 +13,7 @@ public class Frm0713 : Frm07 {
         PtnL = 3;
         PatternL(PtnL);
     }
-    private void BtnCalc_Click_1(System.Object sender, System.EventArgs e) {
+    private void BtnCalc_Click(System.Object sender, System.EventArgs e) {
         if (SetInputData()) {
             SetStiffnessData();
             // Uniform load, so the resultant is P1*b. RB is the remainder, so the reactions always
@@ -54,7 +54,7 @@ public class Frm0713 : Frm07 {
             ClsMes.Exclamation("未設定のパラメーターがあります");
         }
     }
-    private void BtnOutput_Click_1(System.Object sender, System.EventArgs e) {
+    private void BtnOutput_Click(System.Object sender, System.EventArgs e) {
         TexDataOutput("k0713");
     }
     protected override void Dispose(bool disposing) {
@@ -78,8 +78,8 @@ public class Frm0713 : Frm07 {
         // txtP2
         // 
         txtP2.Enabled = false;
-        btnOutput.Click += new System.EventHandler(this.BtnOutput_Click_1);
-        btnCalc.Click += new System.EventHandler(this.BtnCalc_Click_1);
+        btnOutput.Click += new System.EventHandler(this.BtnOutput_Click);
+        btnCalc.Click += new System.EventHandler(this.BtnCalc_Click);
         // 
         // pictureBox1
         // 
