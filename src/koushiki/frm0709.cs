@@ -42,13 +42,13 @@ public class Frm0709 : Frm07 {
             thetaX = 0;
             deltaC = 0;
             deltaM = 0;
-            double buff;
+            double deflection;
             // Scans the loaded segment in steps of 1 from a; a + b itself is never tried. deltaM
             // starts at 0, so x1 is assigned only when a positive value is found.
             for (var i = a; i < a + b; i++) {
-                buff = -P1 * b / (120 * E * I) * (5 * (Math.Pow(b, 2) + 4 * b * c + 6 * Math.Pow(c, 2)) * i - Math.Pow(i - a, 5) / Math.Pow(b, 2)) - RA / (6 * E * I) * (Math.Pow(i, 3) - 3 * Math.Pow(l, 2) * i);
-                if (deltaM < buff) {
-                    deltaM = buff;
+                deflection = -P1 * b / (120 * E * I) * (5 * (Math.Pow(b, 2) + 4 * b * c + 6 * Math.Pow(c, 2)) * i - Math.Pow(i - a, 5) / Math.Pow(b, 2)) - RA / (6 * E * I) * (Math.Pow(i, 3) - 3 * Math.Pow(l, 2) * i);
+                if (deltaM < deflection) {
+                    deltaM = deflection;
                     x1 = i;
                 }
             }

@@ -43,13 +43,13 @@ public class Frm0710 : Frm07 {
             thetaX = 0;
             deltaC = 0;
             deltaM = 0;
-            double buff;
+            double deflection;
             // Samples in unit steps from a, stopping before a + b. The maximum's location is no
             // finer than one step. x1 changes only when some value exceeds 0.
             for (var i = a; i < a + b; i++) {
-                buff = P1 * b / (120 * E * I) * (5 * (3 * Math.Pow(b, 2) + 8 * b * c + 6 * Math.Pow(c, 2)) * i - 5 * Math.Pow(i - a, 4) / 6 + Math.Pow(i - a, 5) / Math.Pow(b, 2)) + RA / (6 * E * I) * (Math.Pow(i, 3) - 3 * Math.Pow(b, 2) * i);
-                if (deltaM < buff) {
-                    deltaM = buff;
+                deflection = P1 * b / (120 * E * I) * (5 * (3 * Math.Pow(b, 2) + 8 * b * c + 6 * Math.Pow(c, 2)) * i - 5 * Math.Pow(i - a, 4) / 6 + Math.Pow(i - a, 5) / Math.Pow(b, 2)) + RA / (6 * E * I) * (Math.Pow(i, 3) - 3 * Math.Pow(b, 2) * i);
+                if (deltaM < deflection) {
+                    deltaM = deflection;
                     x1 = i;
                 }
             }

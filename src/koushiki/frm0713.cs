@@ -35,13 +35,13 @@ public class Frm0713 : Frm07 {
             thetaX = 0;
             deltaC = 0;
             deltaM = 0;
-            double buff;
+            double deflection;
             // Samples the loaded segment in unit steps from a, excluding a + b. deltaM starts at
             // 0, so only a positive value can set x1.
             for (var i = a; i < a + b; i++) {
-                buff = -P1 * b / (6 * E * I) * ((3 * c * (c + b) + Math.Pow(b, 2)) * i - Math.Pow(i - a, 4) / (4 * b)) - RA / (6 * E * I) * (Math.Pow(i, 3) - 3 * Math.Pow(l, 2) * i);
-                if (deltaM < buff) {
-                    deltaM = buff;
+                deflection = -P1 * b / (6 * E * I) * ((3 * c * (c + b) + Math.Pow(b, 2)) * i - Math.Pow(i - a, 4) / (4 * b)) - RA / (6 * E * I) * (Math.Pow(i, 3) - 3 * Math.Pow(l, 2) * i);
+                if (deltaM < deflection) {
+                    deltaM = deflection;
                     x1 = i;
                 }
             }
