@@ -116,7 +116,7 @@ namespace kasetsu.Tests
 
             // n panels: MA = MB = −(n² − 1) P1 l / 12n, MC = (n² − 1) P1 l / 24n; n = 5 is 0804's case.
             var panels = ui.Open<Frm0807>("公式", "両端固定梁", "0807");
-            Assert.Equal(6, Ui.Field<NumericUpDown>(panels, "numericUpDown1").Value);
+            Assert.Equal(6, Ui.Field<NumericUpDown>(panels, "numN").Value);
             Calc(ui, panels, Steel.Concat(new[] { ("txtP1", "1000"), ("txtl", "200"), ("txtx", "50") }).ToArray());
             Assert.Equal(new[] { "2,500", "-97,222", "-97,222", "48,611" }, new[] { 1, 3, 4, 5 }.Select(i => Shown(panels, i)));
 

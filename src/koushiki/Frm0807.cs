@@ -10,8 +10,8 @@ namespace kasetsu.koushiki;
 public class Frm0807 : Frm08
 {
 	private PictureBox pictureBox1;
-	private Label label15;
-	private NumericUpDown numericUpDown1;
+	private Label lblN;
+	private NumericUpDown numN;
 
 	private System.ComponentModel.IContainer components = null;
 
@@ -31,7 +31,7 @@ public class Frm0807 : Frm08
 		if (SetInputData())
 		{
 			SetStiffnessData();
-			int n = (int)numericUpDown1.Value;
+			int n = (int)numN.Value;
 			// Here x0 holds the count n, not a position.
 			x0 = (n);
 			// n panels have n − 1 interior loads. For example, n = 6 gives W = 5·P1 and RA = RB =
@@ -81,11 +81,11 @@ public class Frm0807 : Frm08
 	{
 		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm0807));
 		this.pictureBox1 = new System.Windows.Forms.PictureBox();
-		this.label15 = new System.Windows.Forms.Label();
-		this.numericUpDown1 = new System.Windows.Forms.NumericUpDown();
+		this.lblN = new System.Windows.Forms.Label();
+		this.numN = new System.Windows.Forms.NumericUpDown();
 		panel1.SuspendLayout();
 		((System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
-		((System.ComponentModel.ISupportInitialize)this.numericUpDown1).BeginInit();
+		((System.ComponentModel.ISupportInitialize)this.numN).BeginInit();
 		SuspendLayout();
 		// panel1
 		panel1.Controls.Add(this.pictureBox1);
@@ -104,25 +104,25 @@ public class Frm0807 : Frm08
 		this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 		this.pictureBox1.TabIndex = 0;
 		this.pictureBox1.TabStop = false;
-		// label15
-		this.label15.AutoSize = true;
-		this.label15.Location = new System.Drawing.Point(138, 355);
-		this.label15.Name = "label15";
-		this.label15.Size = new System.Drawing.Size(11, 12);
-		this.label15.TabIndex = 10;
-		this.label15.Text = "n";
-		// numericUpDown1
-		this.numericUpDown1.Location = new System.Drawing.Point(156, 352);
-		this.numericUpDown1.Minimum = new decimal(new int[] {
+		// lblN
+		this.lblN.AutoSize = true;
+		this.lblN.Location = new System.Drawing.Point(138, 355);
+		this.lblN.Name = "lblN";
+		this.lblN.Size = new System.Drawing.Size(11, 12);
+		this.lblN.TabIndex = 10;
+		this.lblN.Text = "n";
+		// numN
+		this.numN.Location = new System.Drawing.Point(156, 352);
+		this.numN.Minimum = new decimal(new int[] {
 			6,
 			0,
 			0,
 			0});
-		this.numericUpDown1.Name = "numericUpDown1";
-		this.numericUpDown1.Size = new System.Drawing.Size(37, 19);
-		this.numericUpDown1.TabIndex = 11;
-		this.numericUpDown1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-		this.numericUpDown1.Value = new decimal(new int[] {
+		this.numN.Name = "numN";
+		this.numN.Size = new System.Drawing.Size(37, 19);
+		this.numN.TabIndex = 11;
+		this.numN.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+		this.numN.Value = new decimal(new int[] {
 			6,
 			0,
 			0,
@@ -130,20 +130,20 @@ public class Frm0807 : Frm08
 		// Frm0807
 		this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 		this.ClientSize = new System.Drawing.Size(667, 554);
-		this.Controls.Add(this.label15);
-		this.Controls.Add(this.numericUpDown1);
+		this.Controls.Add(this.lblN);
+		this.Controls.Add(this.numN);
 		this.Name = "Frm0807";
 		this.Load += new System.EventHandler(this.Frm0807_Load);
-		this.Controls.SetChildIndex(this.numericUpDown1, 0);
+		this.Controls.SetChildIndex(this.numN, 0);
 		this.Controls.SetChildIndex(this.panel1, 0);
-		this.Controls.SetChildIndex(this.label15, 0);
+		this.Controls.SetChildIndex(this.lblN, 0);
 		this.Controls.SetChildIndex(this.btnClose, 0);
 		this.Controls.SetChildIndex(this.btnOutput, 0);
 		this.Controls.SetChildIndex(this.btnCalc, 0);
 
 		panel1.ResumeLayout(false);
 		((System.ComponentModel.ISupportInitialize)this.pictureBox1).EndInit();
-		((System.ComponentModel.ISupportInitialize)this.numericUpDown1).EndInit();
+		((System.ComponentModel.ISupportInitialize)this.numN).EndInit();
 		ResumeLayout(false);
 		PerformLayout();
 
