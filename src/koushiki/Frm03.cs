@@ -1,7 +1,5 @@
 namespace kasetsu.koushiki
 {
-    using System;
-
     public class Frm03 : FrmBase
     {
         private System.ComponentModel.IContainer components = null;
@@ -17,12 +15,12 @@ namespace kasetsu.koushiki
         /// </summary>
         internal void SetViewCalcedData()
         {
-            lblA1.Text = Convert.ToDouble(RB).ToString("N0");
-            lblA2.Text = Convert.ToDouble(QB).ToString("N0");
-            lblA3.Text = Convert.ToDouble(MM).ToString("N0");
-            lblA6.Text = Convert.ToDouble(MX).ToString("N0");
-            lblA5.Text = Convert.ToDouble(deltaM).ToString("N2");
-            lblA4.Text = Convert.ToDouble(thetaA).ToString("N2");
+            lblA1.Text = RB.ToString("N0");
+            lblA2.Text = QB.ToString("N0");
+            lblA3.Text = MM.ToString("N0");
+            lblA6.Text = MX.ToString("N0");
+            lblA5.Text = deltaM.ToString("N2");
+            lblA4.Text = thetaA.ToString("N2");
         }
 
         protected override void Dispose(bool disposing)

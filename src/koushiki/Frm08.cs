@@ -1,7 +1,5 @@
 namespace kasetsu.koushiki
 {
-    using System;
-
     /// <summary>
     /// Beam fixed at both ends (forms 0804 to 0811): the captions and the result display.
     /// </summary>
@@ -20,15 +18,15 @@ namespace kasetsu.koushiki
         /// </summary>
         internal void SetViewCalcedData()
         {
-            lblA1.Text = Convert.ToDouble(RA).ToString("N0");
-            lblA2.Text = Convert.ToDouble(RB).ToString("N0");
-            lblA3.Text = Convert.ToDouble(MA).ToString("N0");
-            lblA4.Text = Convert.ToDouble(MB).ToString("N0");
-            lblA5.Text = Convert.ToDouble(MC).ToString("N0");
-            lblA6.Text = Convert.ToDouble(MX).ToString("N0");
-            lblA7.Text = Convert.ToDouble(MM).ToString("N0");
-            lblA8.Text = Convert.ToDouble(deltaC).ToString("N2");
-            lblA9.Text = Convert.ToDouble(deltaM).ToString("N2");
+            lblA1.Text = RA.ToString("N0");
+            lblA2.Text = RB.ToString("N0");
+            lblA3.Text = MA.ToString("N0");
+            lblA4.Text = MB.ToString("N0");
+            lblA5.Text = MC.ToString("N0");
+            lblA6.Text = MX.ToString("N0");
+            lblA7.Text = MM.ToString("N0");
+            lblA8.Text = deltaC.ToString("N2");
+            lblA9.Text = deltaM.ToString("N2");
         }
 
         protected override void Dispose(bool disposing)
