@@ -70,21 +70,21 @@ namespace kasetsu.koushiki
         protected bool SetInputData()
         {
             var boxes = new[] { txtP1, txtP2, txtl, txta, txtb, txtc, txtx, txtE, txtI };
-            var v = new double[boxes.Length];
+            var values = new double[boxes.Length];
             for (int i = 0; i < boxes.Length; i++)
             {
                 // A disabled box is not used by the load case and counts as 0.
-                if (boxes[i].Enabled && !double.TryParse(boxes[i].Text, NumberStyles.Float, CultureInfo.InvariantCulture, out v[i]))
+                if (boxes[i].Enabled && !double.TryParse(boxes[i].Text, NumberStyles.Float, CultureInfo.InvariantCulture, out values[i]))
                 {
                     return false;
                 }
             }
-            P1 = v[0];
-            l = v[2];
-            a = v[3];
-            b = v[4];
-            c = v[5];
-            x = v[6];
+            P1 = values[0];
+            l = values[2];
+            a = values[3];
+            b = values[4];
+            c = values[5];
+            x = values[6];
             return true;
         }
 
