@@ -93,12 +93,12 @@ namespace kasetsu.koushiki
             this.lblT1.Size = new System.Drawing.Size(59, 15);
             this.lblT1.Text = "ＲB [N]";
             // 
-            // F03
+            // Frm03
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(670, 554);
-            this.Name = "F03";
+            this.Name = "Frm03";
             this.Text = "片持ち梁の計算";
             this.ResumeLayout(false);
         }
